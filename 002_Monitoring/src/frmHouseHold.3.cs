@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.SqlClient;
-using Monitoring.Database.CydaRo;
+using static Monitoring.Database.CydaRo;
 namespace Monitoring
 {
     public partial class frmHouseHold : frmBratavan

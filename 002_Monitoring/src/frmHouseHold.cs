@@ -1,4 +1,4 @@
-using Monitoring.Database.CydaRo;
+using static Monitoring.Database.CydaRo;
 using Monitoring.Forms;
 using System.Windows.Forms;
 

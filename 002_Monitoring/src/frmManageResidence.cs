@@ -459,7 +459,7 @@ namespace Monitoring
             else if (temp == "By Name")
             {
                     this.cmbSelection.DataSource = null;
-                    cmbSelection.DisplayMember = "Lastname";
+                    cmbSelection.DisplayMember = "Lname";
                     cmbSelection.ValueMember = "Resident_ID";
                     cmbSelection.DataSource = clsado.dtset.Residents_tbl;
                     cmbSelection.SelectedIndex = -1;
@@ -468,7 +468,7 @@ namespace Monitoring
             else if (temp == "By HouseHold")
             {
                 this.cmbSelection.DataSource = null;
-                    cmbSelection.DisplayMember = "Lastname";
+                    cmbSelection.DisplayMember = "Lname";
                     cmbSelection.ValueMember = "Resident_ID";
                     cmbSelection.DataSource = clsado.dtset.Residents_tbl;
                     cmbSelection.SelectedIndex = -1;
