@@ -20,6 +20,7 @@ public partial class frmHouseHold : frmBratavan
         this.TabPage1 = new System.Windows.Forms.TabPage();
         this.btnpNext = new System.Windows.Forms.Button();
         this.btnReset = new System.Windows.Forms.Button();
+        this.button1 = new System.Windows.Forms.Button();
         this.Label1 = new System.Windows.Forms.Label();
         this.cboPurok = new System.Windows.Forms.ComboBox();
         this.GroupBox4 = new System.Windows.Forms.GroupBox();
@@ -363,6 +364,7 @@ public partial class frmHouseHold : frmBratavan
         // 
         this.TabPage1.Controls.Add(this.btnpNext);
         this.TabPage1.Controls.Add(this.btnReset);
+        this.TabPage1.Controls.Add(this.button1);
         this.TabPage1.Controls.Add(this.Label1);
         this.TabPage1.Controls.Add(this.cboPurok);
         this.TabPage1.Controls.Add(this.GroupBox4);
@@ -393,6 +395,16 @@ public partial class frmHouseHold : frmBratavan
         this.btnReset.TabIndex = 45;
         this.btnReset.Text = "Reset all tabs";
         this.btnReset.UseVisualStyleBackColor = true;
+        // 
+        // button1
+        // 
+        this.button1.Location = new System.Drawing.Point(716, 404);
+        this.button1.Name = "button1";
+        this.button1.Size = new System.Drawing.Size(150, 23);
+        this.button1.TabIndex = 75;
+        this.button1.Text = "Household Report";
+        this.button1.UseVisualStyleBackColor = true;
+        this.button1.Click += new System.EventHandler(this.button1_Click);
         // 
         // Label1
         // 

@@ -13,6 +13,7 @@ namespace Monitoring
         internal TabControl TabEntry;
         internal TabPage TabPage1;
         internal Button btnReset;
+        internal Button button1;
         internal Label Label1;
         internal ComboBox cboPurok;
         internal GroupBox GroupBox4;
