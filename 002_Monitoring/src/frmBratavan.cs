@@ -16,5 +16,22 @@ namespace Monitoring
             if (list != null)
                 list.RefreshData();
         }
+
+        /// <summary>
+        /// Disposes the form once ShowDialog has returned: under Mono a form disposed inside its own
+        /// modal loop (from FormClosing) never returns from ShowDialog.
+        /// </summary>
+        protected void DisposeWhenClosed()
+        {
+            Application.Idle += DisposeIfClosed;
+        }
+
+        private void DisposeIfClosed(object sender, System.EventArgs e)
+        {
+            if (Modal)
+                return;
+            Application.Idle -= DisposeIfClosed;
+            Dispose();
+        }
     }
 }

@@ -730,7 +730,7 @@ namespace Monitoring
 
                 }
             }
-            this.Dispose();
+            DisposeWhenClosed();
         }
 
         private void btnOAdd_Click(object sender, System.EventArgs e)

@@ -39,6 +39,12 @@ namespace Monitoring.Tests
             Monitoring.Database.Properties.Settings.Default["CydaRoConnectionString"] = ConnectionString;
         }
 
+        /// <summary>Counts rows straight on the database, outside the program.</summary>
+        public static int Count(string sql, params object[] values)
+        {
+            return Convert.ToInt32(Scalar(sql, values));
+        }
+
         /// <summary>Runs a query straight on the database, outside the program.</summary>
         public static object Scalar(string sql, params object[] values)
         {

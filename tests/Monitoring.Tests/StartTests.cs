@@ -22,7 +22,7 @@ namespace Monitoring.Tests
                 frmManageResidence list = (frmManageResidence)frmManageRecord.thisform;
                 Assert.True(list.Visible);
                 ListViewItem[] items = Ui.Get<ListView>(list, "listView1").Items.Cast<ListViewItem>().ToArray();
-                Assert.Equal(Convert.ToInt32(StandIn.Scalar("SELECT COUNT(*) FROM Residents_tbl")), items.Length);
+                Assert.Equal(StandIn.Count("SELECT COUNT(*) FROM Residents_tbl"), items.Length);
                 ListViewItem ana = items.Single(i => i.Text == "ANA LISTED");
                 Assert.Equal(new[] { "ANA LISTED", "True", "Single", "Female", born.ToString(), "Catholic", "College", "Teacher" },
                     ana.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(8).Select(s => s.Text));

@@ -63,14 +63,17 @@ namespace Monitoring.Tests
         /// <summary>The answer given to each message box, from its text.</summary>
         public Func<string, DialogResult> Reply = text => DialogResult.Yes;
         private readonly Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+        // Two timers: a step's timer does not tick again while the step waits on a message box.
+        private readonly System.Windows.Forms.Timer answers = new System.Windows.Forms.Timer();
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-        private bool busy;
         private Exception stepError;
 
         private Ui()
         {
-            timer.Interval = 30;
-            timer.Tick += Tick;
+            answers.Interval = timer.Interval = 30;
+            answers.Tick += Answer;
+            timer.Tick += Step;
+            answers.Start();
             timer.Start();
         }
 
@@ -95,33 +98,33 @@ namespace Monitoring.Tests
             Assert.Empty(steps);
         }
 
-        private void Tick(object sender, EventArgs e)
+        private void Answer(object sender, EventArgs e)
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 FieldInfo text = form.GetType().GetField("msgbox_text", All);
-                if (text != null)
+                if (text != null && form.Visible && form.DialogResult == DialogResult.None)
                 {
-                    if (form.Visible && form.DialogResult == DialogResult.None)
-                    {
-                        string message = (string)text.GetValue(form);
-                        Messages.Add(message);
-                        form.DialogResult = Reply(message);
-                    }
-                }
-                else if (!busy && steps.Count > 0 && steps.Peek().Key.IsInstanceOfType(form) && form.Visible)
-                {
-                    Action<Form> step = steps.Dequeue().Value;
-                    busy = true;
-                    try { step(form); }
-                    catch (Exception error) { stepError = stepError ?? error; form.Close(); }
-                    finally { busy = false; }
+                    string message = (string)text.GetValue(form);
+                    Messages.Add(message);
+                    form.DialogResult = Reply(message);
                 }
             }
         }
 
+        private void Step(object sender, EventArgs e)
+        {
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            if (steps.Count == 0 || form == null || !steps.Peek().Key.IsInstanceOfType(form))
+                return;
+            Action<Form> step = steps.Dequeue().Value;
+            try { step(form); }
+            catch (Exception error) { Console.Error.WriteLine("STEP " + error); stepError = stepError ?? error; form.Close(); }
+        }
+
         public void Dispose()
         {
+            answers.Dispose();
             timer.Dispose();
         }
 
