@@ -282,12 +282,12 @@ namespace Monitoring
                 foreach (Monitoring.Database.CydaRo.Residents_tblRow row in gt_IndpenetSpec)
                 {
                     // Column layout that lvwC_SelectedIndexChanged and btnCRemove_Click read by
-                    // index: text Lname, then 1 Fname, 2 Lname, 3 Age, 4 Bday, 5 Occupation, 6
+                    // index: text Lname, then 1 Fname, 2 Mname, 3 Age, 4 Bday, 5 Occupation, 6
                     // Baptized, 7 Confirmation, 8 Resident_ID, 9 IncomeBracket, 10 Gender, 11
                     // Employment. Inserting or reordering a subitem shifts every index after it.
                     ListViewItem lviewitem = new ListViewItem(row.Lname, 0);
                     lviewitem.SubItems.Add(row.Fname);
-                    lviewitem.SubItems.Add(row.Lname);
+                    lviewitem.SubItems.Add(row.Mname);
                     lviewitem.SubItems.Add(row.Age.ToString());
                     lviewitem.SubItems.Add(row.Bday.ToString());                   
                     lviewitem.SubItems.Add(row.Occupation);
@@ -319,7 +319,7 @@ namespace Monitoring
                     // which moves Resident_ID to index 9 and the rest one place along.
                     ListViewItem lviewitem = new ListViewItem(row.Lname, 0);
                     lviewitem.SubItems.Add(row.Fname);
-                    lviewitem.SubItems.Add(row.Lname);
+                    lviewitem.SubItems.Add(row.Mname);
                     lviewitem.SubItems.Add(row.Age.ToString());
                     lviewitem.SubItems.Add(row.Bday.ToString());                   
                     lviewitem.SubItems.Add(row.RelationToHeadOfHouse);

@@ -274,7 +274,7 @@ namespace Monitoring
             {
                 // The row is matched by resident and plate. Single quotes are doubled because the
                 // plate sits inside a quoted DataTable filter literal, so "O'N" becomes 'O''N'.
-                Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[6].Text.Replace("'", "''") + "'")[0];
+                Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
                 vrow.Plate_no = txtPlate_firs.Text.Trim() + "-" + txtPlate_secon.Text.Trim();
                 vrow.Model = txtModel.Text.Trim();
                 vrow.IsOwned = rdoVehicleOwned.Checked ? "Y" : "N";
@@ -304,7 +304,7 @@ namespace Monitoring
                     // This uses the same resident-and-plate lookup as the update. With no
                     // selection or no matching row, the [0] index throws and the error box is
                     // shown.
-                    Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[6].Text.Replace("'", "''") + "'")[0];
+                    Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
                     vrow.Delete();
                     clsado.vehicleAdapter.Update(clsado.dtset.Vehicles_tbl);
                 }

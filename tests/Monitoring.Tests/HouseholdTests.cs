@@ -73,7 +73,7 @@ namespace Monitoring.Tests
             });
             frmManageResidence.CreateInstance().DbAction("add");
             ui.Check();
-            Application.DoEvents();
+            Ui.Settle();
         }
 
         [Fact]
@@ -96,6 +96,122 @@ namespace Monitoring.Tests
                 Assert.Contains("PEDRO CHILD", listed);
                 Assert.Contains("Lola Member", listed);
                 Assert.Contains("Records succesfully saved", ui.Messages);
+            });
+        }
+
+        /// <summary>Selects a resident in the list by the name it shows.</summary>
+        internal static void Select(frmManageResidence list, string name)
+        {
+            Ui.Get<ListView>(list, "listView1").Items.Cast<ListViewItem>().Single(i => i.Text == name).Selected = true;
+        }
+
+        /// <summary>Opens the tabs that hold one of the form's lists, selects its first row and raises its handler.</summary>
+        internal static void Pick(frmHouseHold form, string listName, string handler)
+        {
+            ListView list = Ui.Get<ListView>(form, listName);
+            for (Control page = list; page != null; page = page.Parent)
+                if (page is TabPage)
+                    ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+            Application.DoEvents();
+            list.Items[0].Selected = true;
+            Ui.Raise(form, handler);
+        }
+
+        [Fact]
+        public void UpdateOpensTheHeadsHouseholdAndSavesEachChange()
+        {
+            Ui.Run(ui =>
+            {
+                frmManageResidence list = frmManageResidence.CreateInstance();
+                list.Show();
+                AddHousehold(ui, "Upd");
+                int head = StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'UPD' AND IsHeadOfHouse = 1");
+                Select(list, "PEDRO CHILD");
+                ui.When<frmHouseHold>(form =>
+                {
+                    Assert.Equal("       Update Household", form.lblHeader.Text);
+                    Assert.Same(form.TabPage3, form.TabEntry.SelectedTab);
+                    Assert.Equal("UPD", Ui.Get<TextBox>(form, "txtLastname").Text);
+                    Ui.Get<TextBox>(form, "txtOccupation").Text = "Farmer";
+                    Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
+                    Assert.Equal("REYES", Ui.Get<TextBox>(form, "txtCMname").Text);
+                    Ui.Get<TextBox>(form, "txtCOccupation").Text = "Student";
+                    Ui.Raise(form, "btnCUpdate_Click");
+                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
+                    Ui.Get<TextBox>(form, "txtOOccupation").Text = "Retired";
+                    Ui.Raise(form, "btnOUpdate_Click");
+                    Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
+                    Assert.Equal("456", Ui.Get<MaskedTextBox>(form, "txtPlate_secon").Text);
+                    Ui.Get<TextBox>(form, "txtModel").Text = "Innova";
+                    Ui.Raise(form, "btnVUpdate_Click");
+                    Pick(form, "lvwAppliances", "lvwAppliances_SelectedIndexChanged");
+                    Ui.Get<TextBox>(form, "txtBrand").Text = "Frost";
+                    Ui.Raise(form, "btnAUpdate_Click");
+                    Ui.Raise(form, "btnContinue_Click");
+                });
+                list.DbAction("update");
+                ui.Check();
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE Resident_ID = @p0 AND Occupation = 'Farmer'", head));
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND Occupation = 'Student' AND Mname = 'REYES'", head));
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND Occupation = 'Retired'", head));
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl WHERE Resident_ID = @p0 AND Model = 'Innova'", head));
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Appliances_tbl WHERE Resident_ID = @p0 AND Brand = 'Frost'", head));
+            });
+        }
+
+        [Fact]
+        public void RemoveOfEachMemberVehicleAndApplianceReachesTheDatabase()
+        {
+            Ui.Run(ui =>
+            {
+                frmManageResidence list = frmManageResidence.CreateInstance();
+                list.Show();
+                AddHousehold(ui, "Rem");
+                int head = StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'REM' AND IsHeadOfHouse = 1");
+                Select(list, "JUAN REM");
+                ui.When<frmHouseHold>(form =>
+                {
+                    Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
+                    Ui.Raise(form, "btnCRemove_Click");
+                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
+                    Ui.Raise(form, "btnORemove_Click");
+                    Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
+                    Ui.Raise(form, "btnVRemove_Click");
+                    Pick(form, "lvwAppliances", "lvwAppliances_SelectedIndexChanged");
+                    Ui.Raise(form, "btnARemove_Click");
+                    Ui.Raise(form, "btnContinue_Click");
+                });
+                list.DbAction("update");
+                ui.Check();
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0", head));
+                Assert.Equal(0, StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl WHERE Resident_ID = @p0", head));
+                Assert.Equal(0, StandIn.Count("SELECT COUNT(*) FROM Appliances_tbl WHERE Resident_ID = @p0", head));
+                Assert.DoesNotContain(ui.Messages, m => m.StartsWith("No selected"));
+            });
+        }
+
+        [Fact]
+        public void ViewOpensReadOnlyAndClosesWithoutAsking()
+        {
+            Ui.Run(ui =>
+            {
+                frmManageResidence list = frmManageResidence.CreateInstance();
+                list.Show();
+                AddHousehold(ui, "Vue");
+                ui.Messages.Clear();
+                Select(list, "JUAN VUE");
+                ui.Then<frmHouseHold>(form =>
+                {
+                    Assert.Equal("       View Household", form.lblHeader.Text);
+                    Assert.False(form.GroupBox1.Enabled);
+                    Assert.False(form.grpChildren.Enabled);
+                    Assert.False(form.grpVehicles.Enabled);
+                    Assert.Equal("Vue Street", form.txtStreet.Text);
+                    Assert.Equal(new[] { "Vios" }, Ui.Get<ListView>(form, "lvw_Vehicles").Items.Cast<ListViewItem>().Select(i => i.Text));
+                });
+                list.DbAction("view");
+                ui.Check();
+                Assert.Empty(ui.Messages);
             });
         }
     }

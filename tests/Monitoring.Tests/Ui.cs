@@ -77,6 +77,22 @@ namespace Monitoring.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Lets the message loop go idle once, as the program's main loop does between two clicks
+        /// (the household form disposes itself then).
+        /// </summary>
+        public static void Settle()
+        {
+            using (Form idle = new Form())
+            using (System.Windows.Forms.Timer close = new System.Windows.Forms.Timer())
+            {
+                close.Interval = 100;
+                close.Tick += (s, e) => idle.Close();
+                close.Start();
+                idle.ShowDialog();
+            }
+        }
+
         /// <summary>Queues a step to run once a window of type T shows.</summary>
         public Ui When<T>(Action<T> step) where T : Form
         {
