@@ -604,11 +604,11 @@ namespace Monitoring
 
         private void btnClear1_Click(object sender, System.EventArgs e)
         {
-            // Clears TextBox and ComboBox controls placed directly on the page or one Panel deep.
+            // Clears TextBox and ComboBox controls placed directly on the page or one Panel or GroupBox deep.
             // The exact type test skips derived controls.
             foreach (System.Windows.Forms.Control ctrl in TabPage1.Controls)
             {
-                if (ctrl.GetType() == typeof(Panel))
+                if (ctrl.GetType() == typeof(Panel) || ctrl.GetType() == typeof(GroupBox))
                 {
                     foreach (System.Windows.Forms.Control ctrl2 in ctrl.Controls)
                     {
