@@ -23,17 +23,17 @@ namespace Monitoring.Tests
             Ui.Get<MaskedTextBox>(form, "txtHouseNo").Text = "301";
         }
 
-        internal static void TypeChild(frmHouseHold form, string first)
+        internal static void TypeChild(frmHouseHold form, string first, string last)
         {
-            Ui.Get<TextBox>(form, "txtCLname").Text = "Child";
+            Ui.Get<TextBox>(form, "txtCLname").Text = last;
             Ui.Get<TextBox>(form, "txtCFname").Text = first;
             Ui.Get<TextBox>(form, "txtCMname").Text = "Reyes";
             Ui.Get<MaskedTextBox>(form, "txtCAg").Text = "8";
         }
 
-        internal static void TypeMember(frmHouseHold form, string first, string age)
+        internal static void TypeMember(frmHouseHold form, string first, string last, string age)
         {
-            Ui.Get<TextBox>(form, "txtOLname").Text = "Member";
+            Ui.Get<TextBox>(form, "txtOLname").Text = last;
             Ui.Get<TextBox>(form, "txtOFname").Text = first;
             Ui.Get<TextBox>(form, "txtOMname").Text = "Cruz";
             Ui.Get<TextBox>(form, "txtORelationship").Text = "Mother";
@@ -60,9 +60,9 @@ namespace Monitoring.Tests
                 Ui.Get<TextBox>(form, "txtHWLname").Text = lastName;
                 Ui.Get<TextBox>(form, "txtHWFname").Text = "Maria";
                 Ui.Get<TextBox>(form, "txtHWMname").Text = "Lopez";
-                TypeChild(form, "Pedro");
+                TypeChild(form, "Pedro", lastName);
                 Ui.Raise(form, "btnCAdd_Click");
-                TypeMember(form, "Lola", "72");
+                TypeMember(form, "Lola", lastName, "66");
                 Ui.Raise(form, "btnOAdd_Click");
                 TypeVehicle(form, "Vios", "456");
                 Ui.Raise(form, "btnVAdd_Click");
@@ -93,8 +93,8 @@ namespace Monitoring.Tests
                 string[] listed = Ui.Get<ListView>(list, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
                 Assert.Contains("JUAN DELA", listed);
                 Assert.Contains("MARIA DELA", listed);
-                Assert.Contains("PEDRO CHILD", listed);
-                Assert.Contains("Lola Member", listed);
+                Assert.Contains("PEDRO DELA", listed);
+                Assert.Contains("Lola Dela", listed);
                 Assert.Contains("Records succesfully saved", ui.Messages);
             });
         }
@@ -126,7 +126,7 @@ namespace Monitoring.Tests
                 list.Show();
                 AddHousehold(ui, "Upd");
                 int head = StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'UPD' AND IsHeadOfHouse = 1");
-                Select(list, "PEDRO CHILD");
+                Select(list, "PEDRO UPD");
                 ui.When<frmHouseHold>(form =>
                 {
                     Assert.Equal("       Update Household", form.lblHeader.Text);
@@ -137,7 +137,7 @@ namespace Monitoring.Tests
                     Assert.Equal("REYES", Ui.Get<TextBox>(form, "txtCMname").Text);
                     Ui.Get<TextBox>(form, "txtCOccupation").Text = "Student";
                     Ui.Raise(form, "btnCUpdate_Click");
-                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
+                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
                     Ui.Get<TextBox>(form, "txtOOccupation").Text = "Retired";
                     Ui.Raise(form, "btnOUpdate_Click");
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
@@ -173,7 +173,7 @@ namespace Monitoring.Tests
                 {
                     Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
                     Ui.Raise(form, "btnCRemove_Click");
-                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
+                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
                     Ui.Raise(form, "btnORemove_Click");
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
                     Ui.Raise(form, "btnVRemove_Click");
@@ -212,6 +212,175 @@ namespace Monitoring.Tests
                 list.DbAction("view");
                 ui.Check();
                 Assert.Empty(ui.Messages);
+            });
+        }
+
+        private static DialogResult NoToSaving(string text)
+        {
+            return text == "Do you want to save changes?" ? DialogResult.No : DialogResult.Yes;
+        }
+
+        [Fact]
+        public void AStoredResidentTypedAgainIsRefusedAndNothingIsWritten()
+        {
+            Ui.Run(ui =>
+            {
+                frmManageResidence.CreateInstance().Show();
+                AddHousehold(ui, "Dup");
+                int residents = StandIn.Count("SELECT COUNT(*) FROM Residents_tbl");
+                int households = StandIn.Count("SELECT COUNT(*) FROM HouseHold_tbl");
+                ui.Messages.Clear();
+                ui.When<frmHouseHold>(form =>
+                {
+                    TypeHead(form, "dup", "Single");
+                    Ui.Get<TextBox>(form, "txtFirstname").Text = "juan";
+                    Ui.Raise(form, "btnpNext_Click");
+                    TypeChild(form, "pedro", "dup");
+                    Ui.Raise(form, "btnCAdd_Click");
+                    TypeMember(form, "lola", "dup", "66");
+                    Ui.Raise(form, "btnOAdd_Click");
+                    Ui.Raise(form, "btnContinue_Click");
+                });
+                frmManageResidence.CreateInstance().DbAction("add");
+                ui.Check();
+                const string refused = "Resident Already exist For the Specified Household... Cannot be Saved!";
+                Assert.Equal(new[] { refused, refused, refused, refused }, ui.Messages.Take(4));
+                Assert.Equal(residents, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl"));
+                Assert.Equal(households, StandIn.Count("SELECT COUNT(*) FROM HouseHold_tbl"));
+            });
+        }
+
+        [Fact]
+        public void ReportButtonShowsTheTypedAddress()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Reply = NoToSaving;
+                string shown = null;
+                ui.When<frmHouseHold>(form =>
+                {
+                    TypeHead(form, "Addr", "Single");
+                    Ui.Raise(form, "button1_Click");
+                }).Then<ReportWrapper>(report => shown = ListTests.Shown(report));
+                ui.When<frmHouseHold>(form => form.Close());
+                frmManageResidence.CreateInstance().DbAction("add");
+                ui.Check();
+                Assert.StartsWith(string.Join(Environment.NewLine, "Report: Individual_Report.rpt", "block = 7", "lot = 12", "houseno = 301", "street = Addr Street", ""), shown);
+            });
+        }
+
+        [Fact]
+        public void FormHelpersClearMoveEnableAndFill()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Reply = NoToSaving;
+                frmManageResidence.CreateInstance().Show();
+                AddHousehold(ui, "Help");
+                HouseholdTests.Select(frmManageResidence.CreateInstance(), "JUAN HELP");
+                ui.When<frmHouseHold>(form =>
+                {
+                    Ui.Raise(form, "btnpNext_Click");
+                    Assert.Same(form.TabPage2, form.TabEntry.SelectedTab);
+                    Ui.Raise(form, "btnMnext_Click");
+                    Assert.Same(form.TabPage3, form.TabEntry.SelectedTab);
+                    Ui.Raise(form, "btnCNext_Click");
+                    Assert.Same(form.TabPage4, form.TabEntry.SelectedTab);
+                    Ui.Raise(form, "btnONext_Click");
+                    Assert.Same(form.TabPage5, form.TabEntry.SelectedTab);
+                    Ui.Raise(form, "btnVBack_Click");
+                    Ui.Raise(form, "btnOBack_Click");
+                    Ui.Raise(form, "btnCback_Click");
+                    Ui.Raise(form, "btnMback2_Click");
+                    Assert.Same(form.TabPage1, form.TabEntry.SelectedTab);
+
+                    form.cboCivilStatus.Text = "Single";
+                    Ui.Raise(form, "cboCivilStatus_SelectedIndexChanged");
+                    Assert.False(form.grpMarried.Enabled);
+                    form.cboCivilStatus.Text = "Married";
+                    Ui.Raise(form, "cboCivilStatus_SelectedIndexChanged");
+                    Assert.True(form.grpMarried.Enabled);
+
+                    foreach (var box in new[] { Tuple.Create(form.chkChildren, (Control)form.grpChildren), Tuple.Create(form.chkNoOthers, (Control)form.grpOtherMembers),
+                        Tuple.Create(form.chkNoVehicle, (Control)form.grpVehicles), Tuple.Create(form.chkApp, (Control)form.groupBox3) })
+                    {
+                        box.Item1.Checked = false;
+                        Ui.Call(box.Item1, "OnClick", EventArgs.Empty);
+                        Assert.False(box.Item2.Enabled, box.Item1.Name);
+                        Ui.Call(box.Item1, "OnClick", EventArgs.Empty);
+                        Assert.True(box.Item2.Enabled, box.Item1.Name);
+                    }
+
+                    Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
+                    Assert.Equal(new[] { "HELP", "PEDRO", "REYES", "8" }, new[] { form.txtCLname.Text, form.txtCFname.Text, form.txtCMname.Text, Ui.Get<MaskedTextBox>(form, "txtCAg").Text });
+                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
+                    Assert.Equal(new[] { "Help", "Lola", "Cruz", "Mother" }, new[] { form.txtOLname.Text, form.txtOFname.Text, form.txtOMname.Text, form.txtORelationship.Text });
+                    Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
+                    Assert.Equal(new[] { "Vios", "123", "456" }, new[] { form.txtModel.Text, Ui.Get<MaskedTextBox>(form, "txtPlate_firs").Text, Ui.Get<MaskedTextBox>(form, "txtPlate_secon").Text });
+                    Assert.True(form.rdoVehicleOwned.Checked);
+                    Pick(form, "lvwAppliances", "lvwAppliances_SelectedIndexChanged");
+                    Assert.Equal(new[] { "Refrigerator", "Cold" }, new[] { form.txtAppDesc.Text, form.txtBrand.Text });
+
+                    Ui.Raise(form, "btnClear1_Click");
+                    Assert.Equal(new[] { "", "", "", "", "" }, new[] { form.txtLastname.Text, form.txtFirstname.Text, form.txtOccupation.Text, form.txtStreet.Text, form.cboPurok.Text });
+                    form.Close();
+                });
+                frmManageResidence.CreateInstance().DbAction("update");
+                ui.Check();
+            });
+        }
+
+        [Fact]
+        public void IncompleteEntriesAreRefusedWithTheirMessage()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Reply = NoToSaving;
+                int residents = StandIn.Count("SELECT COUNT(*) FROM Residents_tbl");
+                ui.When<frmHouseHold>(form =>
+                {
+                    Ui.Raise(form, "btnCAdd_Click");
+                    Ui.Raise(form, "btnOAdd_Click");
+                    TypeVehicle(form, "", "1");
+                    Ui.Raise(form, "btnVAdd_Click");
+                    TypeVehicle(form, "Jazz", "");
+                    Ui.Get<MaskedTextBox>(form, "txtPlate_firs").Text = "";
+                    Ui.Raise(form, "btnVAdd_Click");
+                    Ui.Raise(form, "btnContinue_Click");
+                });
+                frmManageResidence.CreateInstance().DbAction("add");
+                ui.Check();
+                Assert.Equal(new[] { "Please Fill Up  Complete Name Information", "Please Fill Up  Complete Name Information",
+                    "Please Fill Up  Complete Vehicle Information", "Please Fill Up  Complete Vehicle Information",
+                    "Please Fill Up  Complete Resident Information" }, ui.Messages.Take(5));
+                Assert.Equal(residents, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl"));
+                Assert.Empty(Monitoring.clsado.dtset.Vehicles_tbl.Select("Model = 'Jazz'"));
+            });
+        }
+
+        [Fact]
+        public void AMemberOpensTheHeadsHouseholdOnTheTabOfTheirRelation()
+        {
+            Ui.Run(ui =>
+            {
+                ui.Reply = NoToSaving;
+                frmManageResidence list = frmManageResidence.CreateInstance();
+                list.Show();
+                AddHousehold(ui, "Tab");
+                foreach (var member in new[] { Tuple.Create("MARIA TAB", "TabPage2"), Tuple.Create("PEDRO TAB", "TabPage3"), Tuple.Create("Lola Tab", "TabPage4") })
+                {
+                    Select(list, member.Item1);
+                    ui.Then<frmHouseHold>(form =>
+                    {
+                        Assert.Equal(member.Item2, form.TabEntry.SelectedTab.Name);
+                        Assert.Equal("TAB", form.txtLastname.Text);
+                        // Lola (66) is listed with the other members, under 70, but a member aged 65 or more opens on the senior tab.
+                        Assert.Equal(member.Item1 == "Lola Tab" ? "TabPage7" : "TabPage6", form.TabControl2.SelectedTab.Name);
+                    });
+                    list.DbAction("view");
+                    ui.Check();
+                    Ui.Settle();
+                }
             });
         }
     }

@@ -46,6 +46,7 @@ namespace Monitoring.Tests
                     catch (Exception e) { error = e; }
                     finally
                     {
+                        Settle();
                         frmManageRecord.thisform = null;
                         foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                             form.Dispose();
@@ -63,18 +64,15 @@ namespace Monitoring.Tests
         /// <summary>The answer given to each message box, from its text.</summary>
         public Func<string, DialogResult> Reply = text => DialogResult.Yes;
         private readonly Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
-        // Two timers: a step's timer does not tick again while the step waits on a message box.
-        private readonly System.Windows.Forms.Timer answers = new System.Windows.Forms.Timer();
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        // A timer does not tick again while its handler waits on a dialog: message boxes have their
+        // own timer, and each step starts a new timer for the steps after it.
+        private readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
         private Exception stepError;
 
         private Ui()
         {
-            answers.Interval = timer.Interval = 30;
-            answers.Tick += Answer;
-            timer.Tick += Step;
-            answers.Start();
-            timer.Start();
+            Start(Answer);
+            Start(Step);
         }
 
         /// <summary>
@@ -128,11 +126,22 @@ namespace Monitoring.Tests
             }
         }
 
+        private void Start(EventHandler tick)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 30;
+            timer.Tick += tick;
+            timer.Start();
+            timers.Add(timer);
+        }
+
         private void Step(object sender, EventArgs e)
         {
             Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
             if (steps.Count == 0 || form == null || !steps.Peek().Key.IsInstanceOfType(form))
                 return;
+            ((System.Windows.Forms.Timer)sender).Stop();
+            Start(Step);
             Action<Form> step = steps.Dequeue().Value;
             try { step(form); }
             catch (Exception error) { Console.Error.WriteLine("STEP " + error); stepError = stepError ?? error; form.Close(); }
@@ -140,8 +149,8 @@ namespace Monitoring.Tests
 
         public void Dispose()
         {
-            answers.Dispose();
-            timer.Dispose();
+            foreach (System.Windows.Forms.Timer timer in timers)
+                timer.Dispose();
         }
 
         /// <summary>A field of the program's own classes, whatever its access.</summary>
