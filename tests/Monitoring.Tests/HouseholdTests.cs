@@ -50,9 +50,11 @@ namespace Monitoring.Tests
             Ui.Get<ComboBox>(form, "cboType").Text = "Car";
         }
 
-        /// <summary>Adds a whole household through the list's Add, as the user enters it.</summary>
-        internal static void AddHousehold(Ui ui, string lastName)
+        /// <summary>Opens the list and adds a whole household through its Add, as the user enters it.</summary>
+        internal static frmManageResidence AddHousehold(Ui ui, string lastName)
         {
+            frmManageResidence list = frmManageResidence.CreateInstance();
+            list.Show();
             ui.When<frmHouseHold>(form =>
             {
                 TypeHead(form, lastName, "Married");
@@ -71,9 +73,16 @@ namespace Monitoring.Tests
                 Ui.Raise(form, "btnAAdd_Click");
                 Ui.Raise(form, "btnContinue_Click");
             });
-            frmManageResidence.CreateInstance().DbAction("add");
+            list.DbAction("add");
             ui.Check();
             Ui.Settle();
+            return list;
+        }
+
+        /// <summary>The database ID of the head of house with this last name.</summary>
+        internal static int Head(string lastName)
+        {
+            return StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = @p0 AND IsHeadOfHouse = 1", lastName);
         }
 
         [Fact]
@@ -81,16 +90,14 @@ namespace Monitoring.Tests
         {
             Ui.Run(ui =>
             {
-                frmManageResidence list = frmManageResidence.CreateInstance();
-                list.Show();
-                AddHousehold(ui, "Dela");
+                frmManageResidence list = AddHousehold(ui, "Dela");
                 object household = StandIn.Scalar("SELECT HH_ID FROM HouseHold_tbl WHERE Street = 'Dela Street' AND Purok_ID = 2 AND Block = '7'");
                 object head = StandIn.Scalar("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'DELA' AND Fname = 'JUAN' AND IsHeadOfHouse = 1 AND HH_ID = @p0", household);
                 Assert.NotNull(head);
                 Assert.Equal(3, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND HH_ID = @p1 AND RelationToHeadOfHouse IN ('Spouse', 'Children', 'Mother')", head, household));
                 Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl WHERE Resident_ID = @p0 AND Model = 'Vios' AND Plate_no = '123-456'", head));
                 Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Appliances_tbl WHERE Resident_ID = @p0 AND Description = 'Refrigerator'", head));
-                string[] listed = Ui.Get<ListView>(list, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                string[] listed = ListTests.Names(Ui.Get<ListView>(list, "listView1"));
                 Assert.Contains("JUAN DELA", listed);
                 Assert.Contains("MARIA DELA", listed);
                 Assert.Contains("PEDRO DELA", listed);
@@ -122,10 +129,8 @@ namespace Monitoring.Tests
         {
             Ui.Run(ui =>
             {
-                frmManageResidence list = frmManageResidence.CreateInstance();
-                list.Show();
-                AddHousehold(ui, "Upd");
-                int head = StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'UPD' AND IsHeadOfHouse = 1");
+                frmManageResidence list = AddHousehold(ui, "Upd");
+                int head = Head("UPD");
                 Select(list, "PEDRO UPD");
                 ui.When<frmHouseHold>(form =>
                 {
@@ -164,10 +169,8 @@ namespace Monitoring.Tests
         {
             Ui.Run(ui =>
             {
-                frmManageResidence list = frmManageResidence.CreateInstance();
-                list.Show();
-                AddHousehold(ui, "Rem");
-                int head = StandIn.Count("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'REM' AND IsHeadOfHouse = 1");
+                frmManageResidence list = AddHousehold(ui, "Rem");
+                int head = Head("REM");
                 Select(list, "JUAN REM");
                 ui.When<frmHouseHold>(form =>
                 {
@@ -195,9 +198,7 @@ namespace Monitoring.Tests
         {
             Ui.Run(ui =>
             {
-                frmManageResidence list = frmManageResidence.CreateInstance();
-                list.Show();
-                AddHousehold(ui, "Vue");
+                frmManageResidence list = AddHousehold(ui, "Vue");
                 ui.Messages.Clear();
                 Select(list, "JUAN VUE");
                 ui.Then<frmHouseHold>(form =>
@@ -225,8 +226,7 @@ namespace Monitoring.Tests
         {
             Ui.Run(ui =>
             {
-                frmManageResidence.CreateInstance().Show();
-                AddHousehold(ui, "Dup");
+                frmManageResidence list = AddHousehold(ui, "Dup");
                 int residents = StandIn.Count("SELECT COUNT(*) FROM Residents_tbl");
                 int households = StandIn.Count("SELECT COUNT(*) FROM HouseHold_tbl");
                 ui.Messages.Clear();
@@ -241,7 +241,7 @@ namespace Monitoring.Tests
                     Ui.Raise(form, "btnOAdd_Click");
                     Ui.Raise(form, "btnContinue_Click");
                 });
-                frmManageResidence.CreateInstance().DbAction("add");
+                list.DbAction("add");
                 ui.Check();
                 const string refused = "Resident Already exist For the Specified Household... Cannot be Saved!";
                 Assert.Equal(new[] { refused, refused, refused, refused }, ui.Messages.Take(4));
@@ -275,9 +275,8 @@ namespace Monitoring.Tests
             Ui.Run(ui =>
             {
                 ui.Reply = NoToSaving;
-                frmManageResidence.CreateInstance().Show();
-                AddHousehold(ui, "Help");
-                HouseholdTests.Select(frmManageResidence.CreateInstance(), "JUAN HELP");
+                frmManageResidence list = AddHousehold(ui, "Help");
+                Select(list, "JUAN HELP");
                 ui.When<frmHouseHold>(form =>
                 {
                     Ui.Raise(form, "btnpNext_Click");
@@ -325,7 +324,7 @@ namespace Monitoring.Tests
                     Assert.Equal(new[] { "", "", "", "", "" }, new[] { form.txtLastname.Text, form.txtFirstname.Text, form.txtOccupation.Text, form.txtStreet.Text, form.cboPurok.Text });
                     form.Close();
                 });
-                frmManageResidence.CreateInstance().DbAction("update");
+                list.DbAction("update");
                 ui.Check();
             });
         }
@@ -364,9 +363,7 @@ namespace Monitoring.Tests
             Ui.Run(ui =>
             {
                 ui.Reply = NoToSaving;
-                frmManageResidence list = frmManageResidence.CreateInstance();
-                list.Show();
-                AddHousehold(ui, "Tab");
+                frmManageResidence list = AddHousehold(ui, "Tab");
                 foreach (var member in new[] { Tuple.Create("MARIA TAB", "TabPage2"), Tuple.Create("PEDRO TAB", "TabPage3"), Tuple.Create("Lola Tab", "TabPage4") })
                 {
                     Select(list, member.Item1);
