@@ -11,7 +11,7 @@ namespace SqlServerStandIn;
 public sealed class Result
 {
     public string[] Names;
-    public char[] Types;   // i int, l bigint, b bit, d datetime, f float, s nvarchar
+    public char[] Types;   // i int, l bigint, b bit, d datetime, s nvarchar
     public List<object[]> Rows = new List<object[]>();
     public long Count;
     public byte Command;   // SQL Server's statement code for the DONE token
@@ -100,7 +100,6 @@ public sealed class Database
     {
         sql = Regex.Replace(sql, @"(\[dbo\]|\bdbo)\.", "", I);
         sql = Regex.Replace(sql, @"SCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", I);
-        sql = Regex.Replace(sql, @"GETDATE\s*\(\s*\)", "CURRENT_TIMESTAMP", I);
         if (Regex.IsMatch(sql, @"^CREATE\s+TABLE", I))
         {
             sql = Regex.Replace(sql, @"\bint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)(\s+NOT\s+NULL)?\s+PRIMARY\s+KEY", "INTEGER PRIMARY KEY AUTOINCREMENT", I);
@@ -163,11 +162,10 @@ public sealed class Database
         if (declared.Contains("bit")) return 'b';
         if (declared.Contains("date")) return 'd';
         if (declared.Contains("char") || declared.Contains("text")) return 's';
-        if (declared.Contains("real") || declared.Contains("float") || declared.Contains("double")) return 'f';
         object first = values.FirstOrDefault();
         if (first is long)
             return values.All(v => v is long l && l >= int.MinValue && l <= int.MaxValue) ? 'i' : 'l';
-        return first is double ? 'f' : 's';
+        return 's';
     }
 
     private static object Store(object value)
@@ -186,7 +184,6 @@ public sealed class Database
             'l' => Convert.ToInt64(value, CultureInfo.InvariantCulture),
             'b' => Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0,
             'd' => DateTime.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture),
-            'f' => Convert.ToDouble(value, CultureInfo.InvariantCulture),
             _ => Convert.ToString(value, CultureInfo.InvariantCulture),
         };
     }

@@ -202,7 +202,7 @@ public sealed class TdsSession
         byte type = m[p++];
         switch (type)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6F:   // INTN, BITN, FLTN, DATETIMN
+            case 0x26: case 0x68: case 0x6F:   // INTN, BITN, DATETIMN
                 {
                     p++;
                     int length = m[p++];
@@ -210,20 +210,14 @@ public sealed class TdsSession
                     p += length;
                     if (length == 0) return null;
                     if (type == 0x68) return m[start] != 0;
-                    if (type == 0x6D) return length == 8 ? BitConverter.ToDouble(m, start) : BitConverter.ToSingle(m, start);
                     if (type == 0x6F)
-                    {
-                        if (length == 4)
-                            return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(m, start)).AddMinutes(BitConverter.ToUInt16(m, start + 2));
                         return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, start)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(m, start + 4) * 10 / 3.0));
-                    }
                     return length switch { 1 => (long)m[start], 2 => BitConverter.ToInt16(m, start), 4 => BitConverter.ToInt32(m, start), _ => BitConverter.ToInt64(m, start) };
                 }
-            case 0xE7: case 0xEF: case 0xA7: case 0xAF:   // NVARCHAR, NCHAR, VARCHAR, CHAR
+            case 0xE7:   // NVARCHAR
                 {
                     int max = BitConverter.ToUInt16(m, p);
                     p += 2 + 5;
-                    Encoding encoding = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1;
                     if (max == 0xFFFF)
                     {
                         ulong total = BitConverter.ToUInt64(m, p);
@@ -237,13 +231,13 @@ public sealed class TdsSession
                             p += 4 + chunk;
                         }
                         p += 4;
-                        return encoding.GetString(text.ToArray());
+                        return Encoding.Unicode.GetString(text.ToArray());
                     }
                     int length = BitConverter.ToUInt16(m, p);
                     p += 2;
                     if (length == 0xFFFF) return null;
                     p += length;
-                    return encoding.GetString(m, p - length, length);
+                    return Encoding.Unicode.GetString(m, p - length, length);
                 }
             default:
                 throw new NotSupportedException("Unsupported parameter type 0x" + type.ToString("X2"));
@@ -265,7 +259,6 @@ public sealed class TdsSession
                     case 'i': meta.Write(new byte[] { 0x26, 4 }); break;
                     case 'l': meta.Write(new byte[] { 0x26, 8 }); break;
                     case 'b': meta.Write(new byte[] { 0x68, 1 }); break;
-                    case 'f': meta.Write(new byte[] { 0x6D, 8 }); break;
                     case 'd': meta.Write(new byte[] { 0x6F, 8 }); break;
                     default: meta.Write(new byte[] { 0xE7, 0x40, 0x1F }); meta.Write(Collation); break;
                 }
@@ -291,7 +284,6 @@ public sealed class TdsSession
             case 'i': data = isNull ? null : BitConverter.GetBytes((int)value); break;
             case 'l': data = isNull ? null : BitConverter.GetBytes((long)value); break;
             case 'b': data = isNull ? null : new byte[] { (byte)((bool)value ? 1 : 0) }; break;
-            case 'f': data = isNull ? null : BitConverter.GetBytes((double)value); break;
             case 'd':
                 if (!isNull)
                 {
