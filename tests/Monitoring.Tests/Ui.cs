@@ -35,7 +35,8 @@ namespace Monitoring.Tests
         /// <summary>Runs a test body on the UI thread against the stand-in's database.</summary>
         public static void Run(Action<Ui> body)
         {
-            string unused = StandIn.ConnectionString;
+            // Starts the stand-in before the program first reads its connection setting.
+            GC.KeepAlive(StandIn.ConnectionString);
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             work.Add(() =>
