@@ -332,9 +332,9 @@ namespace Monitoring
                     lviewitem.SubItems.Add(row.Employment);
 
 
-                    // Members under 70 go to the other-members list and those 70 or older to the
+                    // Members under 65 go to the other-members list and those 65 or older to the
                     // senior list. The selected tab ends on the list of the last row read.
-                    if (row.Age < 70)
+                    if (row.Age < 65)
                     {
                         lvwOtherMembers.Items.Add(lviewitem);
                         TabControl2.SelectedTab = TabPage6;
@@ -362,12 +362,11 @@ namespace Monitoring
                 foreach (Monitoring.Database.CydaRo.Vehicles_tblRow row in rows)
                 {
                     ListViewItem lviewitem = new ListViewItem(row.Model, 0);
-                    // Each flag fills two columns. The first is "Yes" only for exactly "Y", and
-                    // the second is "No" only for exactly "N". For example "Y" gives Yes/Yes, "N"
-                    // gives No/No, and any other value gives No/Yes.
+                    // Each flag fills two columns: Owned and Company Issued are opposites, and so
+                    // are Private use and Public utility.
                     lviewitem.SubItems.Add(row.IsOwned == "Y" ? "Yes" : "No");
-                    lviewitem.SubItems.Add(row.IsOwned == "N" ? "No" : "Yes");
-                    lviewitem.SubItems.Add(row.IsPublic == "Y" ? "Yes" : "No");
+                    lviewitem.SubItems.Add(row.IsOwned == "Y" ? "No" : "Yes");
+                    lviewitem.SubItems.Add(row.IsPublic == "N" ? "Yes" : "No");
                     lviewitem.SubItems.Add(row.IsPublic == "N" ? "No" : "Yes");
                     lviewitem.SubItems.Add(row.Plate_no);
                     lviewitem.SubItems.Add(row.Vehicle_ID.ToString());
@@ -403,13 +402,14 @@ namespace Monitoring
             }
         }
         /// <summary>
-        /// isView is set before Close so FormClosing does not ask to save a second time. It is set
-        /// even when SaveResident returned early because validation failed.
+        /// isView is set before Close so FormClosing does not ask to save a second time. When the
+        /// head's validation failed, SaveResident saved nothing and the form stays open.
         /// </summary>
         private void btnContinue_Click(object sender, System.EventArgs e)
         {
 
             SaveResident();
+            if (!ResidentValidate()) return;
             isView = true;
             this.Close();
             MessageBox.Show("Records succesfully saved", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -312,8 +312,8 @@ namespace Monitoring
                     dataLvw = new ListViewItem(resrow.Lname+" "+resrow.Fname, 0);
                     dataLvw.SubItems.Add(vehiclerow.Model);
                     dataLvw.SubItems.Add(vehiclerow.IsOwned=="Y"?"Yes":"No");
-                    dataLvw.SubItems.Add(vehiclerow.IsOwned == "N" ?"No" :"Yes" );
-                    dataLvw.SubItems.Add(vehiclerow.IsPublic=="Y"?"Yes":"No");
+                    dataLvw.SubItems.Add(vehiclerow.IsOwned == "Y" ?"No" :"Yes" );
+                    dataLvw.SubItems.Add(vehiclerow.IsPublic=="N"?"Yes":"No");
                     dataLvw.SubItems.Add(vehiclerow.IsPublic=="N"?"No":"Yes");
                     dataLvw.SubItems.Add(vehiclerow.Plate_no);
                     // Vehicle_ID sits in the zero-width "ID" column, at subitem index 7 of the
@@ -506,13 +506,12 @@ namespace Monitoring
             {
                 try
                 {
-                    Monitoring.Database.CydaRo.HouseHold_tblRow househol_Row = (Monitoring.Database.CydaRo.HouseHold_tblRow)clsado.dtset.HouseHold_tbl.Select("Purok_ID=" +cmbSelection.SelectedValue)[0];
-                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HH_ID =" + househol_Row.HH_ID);
+                    // The residents of every household in the purok; a purok with no households lists none.
+                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Parent(FK_Residents_tbl_HouseHold_tbl).Purok_ID =" + cmbSelection.SelectedValue);
                     FillLvw(listView1,dr);
                 }
                 catch (Exception ex)
                 {
-                    // A purok with no households makes [0] throw, and the list is left empty.
                     listView1.Items.Clear();
                 }
             }

@@ -142,7 +142,7 @@ namespace Monitoring.Tests
                     Assert.Equal("REYES", Ui.Get<TextBox>(form, "txtCMname").Text);
                     Ui.Get<TextBox>(form, "txtCOccupation").Text = "Student";
                     Ui.Raise(form, "btnCUpdate_Click");
-                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
+                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
                     Ui.Get<TextBox>(form, "txtOOccupation").Text = "Retired";
                     Ui.Raise(form, "btnOUpdate_Click");
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
@@ -176,7 +176,7 @@ namespace Monitoring.Tests
                 {
                     Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
                     Ui.Raise(form, "btnCRemove_Click");
-                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
+                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
                     Ui.Raise(form, "btnORemove_Click");
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
                     Ui.Raise(form, "btnVRemove_Click");
@@ -312,7 +312,7 @@ namespace Monitoring.Tests
 
                     Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
                     Assert.Equal(new[] { "HELP", "PEDRO", "REYES", "8" }, new[] { form.txtCLname.Text, form.txtCFname.Text, form.txtCMname.Text, Ui.Get<MaskedTextBox>(form, "txtCAg").Text });
-                    Pick(form, "lvwOtherMembers", "lvwOtherMembers_SelectedIndexChanged");
+                    Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
                     Assert.Equal(new[] { "Help", "Lola", "Cruz", "Mother" }, new[] { form.txtOLname.Text, form.txtOFname.Text, form.txtOMname.Text, form.txtORelationship.Text });
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
                     Assert.Equal(new[] { "Vios", "123", "456" }, new[] { form.txtModel.Text, Ui.Get<MaskedTextBox>(form, "txtPlate_firs").Text, Ui.Get<MaskedTextBox>(form, "txtPlate_secon").Text });
@@ -346,9 +346,12 @@ namespace Monitoring.Tests
                     Ui.Get<MaskedTextBox>(form, "txtPlate_firs").Text = "";
                     Ui.Raise(form, "btnVAdd_Click");
                     Ui.Raise(form, "btnContinue_Click");
+                    Assert.True(form.Visible);
+                    form.Close();
                 });
                 frmManageResidence.CreateInstance().DbAction("add");
                 ui.Check();
+                Assert.DoesNotContain("Records succesfully saved", ui.Messages);
                 Assert.Equal(new[] { "Please Fill Up  Complete Name Information", "Please Fill Up  Complete Name Information",
                     "Please Fill Up  Complete Vehicle Information", "Please Fill Up  Complete Vehicle Information",
                     "Please Fill Up  Complete Resident Information" }, ui.Messages.Take(5));
@@ -371,8 +374,9 @@ namespace Monitoring.Tests
                     {
                         Assert.Equal(member.Item2, form.TabEntry.SelectedTab.Name);
                         Assert.Equal("TAB", form.txtLastname.Text);
-                        // Lola (66) is listed with the other members, under 70, but a member aged 65 or more opens on the senior tab.
-                        Assert.Equal(member.Item1 == "Lola Tab" ? "TabPage7" : "TabPage6", form.TabControl2.SelectedTab.Name);
+                        // Lola (66) is listed on the senior tab, the list of the last member read.
+                        Assert.Equal("TabPage7", form.TabControl2.SelectedTab.Name);
+                        Assert.Equal(new[] { "Tab" }, form.lvwSeniorCitizen.Items.Cast<ListViewItem>().Select(i => i.Text));
                     });
                     list.DbAction("view");
                     ui.Check();

@@ -90,9 +90,8 @@ namespace Monitoring.Tests
         [Fact]
         public void ByPurokListsTheResidentsOfThePuroksHousehold()
         {
-            int household = StandIn.Count("INSERT INTO HouseHold_tbl (Purok_ID, Street, Block, Lot, House_no, HouseType) VALUES (3, 'Far', '1', '1', '1', 'Concrete'); SELECT SCOPE_IDENTITY()");
-            Resident("PIA", "PUROK", 30, household);
-            Resident("PAT", "PUROK", 8, household);
+            foreach (string name in new[] { "PIA", "PAT" })
+                Resident(name, "PUROK", 30, StandIn.Count("INSERT INTO HouseHold_tbl (Purok_ID, Street, Block, Lot, House_no, HouseType) VALUES (3, 'Far', '1', '1', @p0, 'Concrete'); SELECT SCOPE_IDENTITY()", name));
             Ui.Run(ui =>
             {
                 frmManageResidence list = Open();
@@ -138,11 +137,11 @@ namespace Monitoring.Tests
                 Assert.True(vehicles.Visible);
                 Assert.Equal(StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl"), vehicles.Items.Count);
                 ListViewItem hilux = vehicles.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "Hilux");
-                // Each flag fills two columns: "Y" gives Yes/Yes, "N" gives No/No.
-                Assert.Equal(new[] { "DRIVER CARL", "Hilux", "Yes", "Yes", "No", "No", "11-22" }, hilux.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(7).Select(s => s.Text));
+                // Owned | Company Issued | Private use | Public utility.
+                Assert.Equal(new[] { "DRIVER CARL", "Hilux", "Yes", "No", "Yes", "No", "11-22" }, hilux.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(7).Select(s => s.Text));
                 Assert.Equal("Truck", hilux.SubItems[8].Text);
                 ListViewItem hiace = vehicles.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "Hiace");
-                Assert.Equal(new[] { "No", "No", "Yes", "Yes" }, hiace.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Take(4).Select(s => s.Text));
+                Assert.Equal(new[] { "No", "Yes", "No", "Yes" }, hiace.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Take(4).Select(s => s.Text));
                 Type(list, "Hil");
                 Assert.Equal(new[] { "Hilux" }, vehicles.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Ui.Get<ComboBox>(list, "cmbSelection").Text = "Hia";
