@@ -2933,7 +2933,7 @@ public partial class frmHouseHold : frmBratavan
         this.lvw_Vehicles.TabIndex = 10;
         this.lvw_Vehicles.UseCompatibleStateImageBehavior = false;
         this.lvw_Vehicles.View = System.Windows.Forms.View.Details;
-        this.lvw_Vehicles.Click += new System.EventHandler(this.lvw_Vehicles_SelectedIndexChanged);
+        this.lvw_Vehicles.SelectedIndexChanged += new System.EventHandler(this.lvw_Vehicles_SelectedIndexChanged);
         // 
         // ColumnHeader30
         // 

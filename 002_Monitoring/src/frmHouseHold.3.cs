@@ -403,13 +403,14 @@ namespace Monitoring
         }
         /// <summary>
         /// isView is set before Close so FormClosing does not ask to save a second time. When the
-        /// head's validation failed, SaveResident saved nothing and the form stays open.
+        /// head's validation failed or a new head was refused as a duplicate, SaveResident saved
+        /// nothing and the form stays open.
         /// </summary>
         private void btnContinue_Click(object sender, System.EventArgs e)
         {
 
             SaveResident();
-            if (!ResidentValidate()) return;
+            if (!ResidentValidate() || residentRow.RowState == DataRowState.Detached) return;
             isView = true;
             this.Close();
             MessageBox.Show("Records succesfully saved", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -426,8 +427,9 @@ namespace Monitoring
             }
             // Runs before the spouse block so a new head is already in the table (RowState Added)
             // and has a Resident_ID to link the spouse to. On a duplicate it returns early without
-            // adding the head.
+            // adding the head, and then nothing is saved.
             PreAddedResident();
+            if (residentRow.RowState == DataRowState.Detached) return;
             #region For Married
             Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
             // The spouse is written only when the head's status, just copied from the combo, is
@@ -478,12 +480,11 @@ namespace Monitoring
                 data1.Business_Address = txtMBus_Add.Text;
                 data1.Tel_Business = txtMTel_Bu.Text;
                 data1.Email = txtMmailID.Text + "@" + txtMmailHost.Text;
-                data1.CivilStatus=chkWidow.Checked?"Widow":chkWidower.Checked?"Widower":"Live-In";
+                data1.CivilStatus=chkWidow.Checked?"Widow":chkWidower.Checked?"Widower":chkLive_in.Checked?"Live-In":"Married";
                 data1.IncomeBracket = cboIncomeSpouse.Text;
                 // The spouse's gender is the opposite of the head's: a "Male" head gives "Female",
                 // and any other value gives "Male".
                 data1.Gender = cboGender.Text == "Male"? "Female": "Male" ;
-                data1.CivilStatus = "Married";
                 if (data1.RowState == DataRowState.Detached)
                 {
                     clsado.dtset.Residents_tbl.AddResidents_tblRow(data1);
@@ -566,9 +567,13 @@ namespace Monitoring
             residentRow.IsHeadOfHouse = true;
             residentRow.Tel_Home = txtTelNoHome.Text.Trim();
             residentRow.Mobile = txtTelNoMobile.Text.Trim();
-            // Unlike the member ages, this has no fallback. A blank or non-numeric age throws here
-            // and stops the save.
-            residentRow.Age = Convert.ToInt32(txtAge.Text.Trim());
+            // A blank or non-numeric age keeps the row's age (0 for a new head), so the household
+            // row added above always gets its head.
+            try
+            {
+                residentRow.Age = Convert.ToInt32(txtAge.Text.Trim());
+            }
+            catch { }
             residentRow.CivilStatus = cboCivilStatus.Text;
             residentRow.Business_Address = txtBusiness.Text.Trim();
             residentRow.Tel_Business = txtTelNoBusiness.Text.Trim();
@@ -682,6 +687,8 @@ namespace Monitoring
                     return;
                 }
             }
+            // A head refused as a duplicate was never added, so there is no household to join.
+            if (residentRow.RowState == DataRowState.Detached) return;
             Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
             data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
             // The child is linked by the head's Resident_ID and HH_ID, so the head must already be
@@ -716,8 +723,9 @@ namespace Monitoring
         }
 
         /// <summary>
-        /// Asks to save unless the form is in view mode or was closed by Continue. Dispose makes
-        /// the next GetHouseHold call build a new form.
+        /// Asks to save unless the form is in view mode or was closed by Continue. A save that
+        /// saved nothing keeps the form open, as Continue does; No drops the unsaved entries.
+        /// Dispose makes the next GetHouseHold call build a new form.
         /// </summary>
         private void frmHouseHold_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -727,7 +735,13 @@ namespace Monitoring
                 if (MessageBox.Show("Do you want to save changes?", "Saving", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     SaveResident();
-
+                    e.Cancel = !ResidentValidate() || residentRow.RowState == DataRowState.Detached;
+                    if (e.Cancel) return;
+                }
+                else
+                {
+                    // What the form put in the shared DataSet is dropped, so no later save writes it.
+                    clsado.dtset.RejectChanges();
                 }
             }
             DisposeWhenClosed();
@@ -747,6 +761,8 @@ namespace Monitoring
                     return;
                 }
             }
+            // A head refused as a duplicate was never added, so there is no household to join.
+            if (residentRow.RowState == DataRowState.Detached) return;
             Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
             data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
             data1.HeadOfHouse_ID = residentRow.Resident_ID;
@@ -821,13 +837,17 @@ namespace Monitoring
             {
                 // The resident ID comes from subitem 8 of the children layout. Delete followed by
                 // Update writes the removal to the database at once, while added members wait for
-                // the save. Any failure, including an empty selection, is swallowed and the list
-                // is still reloaded.
+                // the save. With an empty selection data1 stays null; a removal the database
+                // refused is undone. Either way the user is told and the list is still reloaded.
                 data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + lvwC.SelectedItems[0].SubItems[8].Text)[0];
                 data1.Delete();
                clsado.residentAdapter.Update(clsado.dtset.Residents_tbl);
             }
-            catch (Exception ec) { }
+            catch (Exception ec)
+            {
+                if (data1 != null) data1.RejectChanges();
+                MessageBox.Show(data1 == null ? "No selected Children to Delete" : "Error:" + ec.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             PopulateChildrenToLvw(residentRow);
         }
     }

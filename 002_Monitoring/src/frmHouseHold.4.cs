@@ -52,12 +52,15 @@ namespace Monitoring
                         rrow.Delete();
                     }
                     // Delete() only marks the row Deleted; this Update sends the DELETE to the
-                    // database. Any failure, including no selected item, is ignored without a
-                    // message.
+                    // database.
                     clsado.residentAdapter.Update(clsado.dtset.Residents_tbl);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    // rrow is still null when no member is selected. A delete the database refused
+                    // is undone, so the member stays listed.
+                    if (rrow != null) rrow.RejectChanges();
+                    MessageBox.Show(rrow == null ? "No selected Other Member to Delete" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 // The list is rebuilt whether or not the delete succeeded, so it shows the
                 // DataSet's current state.
@@ -131,7 +134,8 @@ namespace Monitoring
             Residents_tblRow rrow = null;
 
             // The child's Resident_ID is in sub-item 8 of lvwC, not 9 as in the other lists. With
-            // no selection, the [0] index throws and the catch reports "No selected Children".
+            // no selection, the [0] index throws and the catch reports "No selected Children"; a
+            // change the database refused is undone and its error shown.
             try
             {
                 //Getting the childrenness
@@ -160,9 +164,10 @@ namespace Monitoring
                 rrow.Employment = cboCEmployment.Text;
                 clsado.residentAdapter.Update(clsado.dtset.Residents_tbl);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("No selected Children to Update", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (rrow != null) rrow.RejectChanges();
+                MessageBox.Show(rrow == null ? "No selected Children to Update" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // The message is built from the text boxes, not from the saved row.
@@ -217,9 +222,11 @@ namespace Monitoring
                 rrow.Employment = cboOEmployment.Text;
                 clsado.residentAdapter.Update(clsado.dtset.Residents_tbl);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("No selected Other Member to Update", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // As for children: no selection leaves rrow null, and a refused change is undone.
+                if (rrow != null) rrow.RejectChanges();
+                MessageBox.Show(rrow == null ? "No selected Other Member to Update" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             MessageBox.Show("Successfully Updated A Member To " + residentRow.Lname +
@@ -270,11 +277,12 @@ namespace Monitoring
                 return;
             }
 
+            Vehicles_tblRow vrow = null;
             try
             {
                 // The row is matched by resident and plate. Single quotes are doubled because the
                 // plate sits inside a quoted DataTable filter literal, so "O'N" becomes 'O''N'.
-                Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
+                vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
                 vrow.Plate_no = txtPlate_firs.Text.Trim() + "-" + txtPlate_secon.Text.Trim();
                 vrow.Model = txtModel.Text.Trim();
                 vrow.IsOwned = rdoVehicleOwned.Checked ? "Y" : "N";
@@ -282,9 +290,11 @@ namespace Monitoring
                 vrow.VehicleType = cboType.Text == "Others" ? txtVOthers.Text : cboType.Text;
                 clsado.vehicleAdapter.Update(clsado.dtset.Vehicles_tbl);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("No selected Vehicle to Update", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // No selection leaves vrow null; a change the database refused is undone.
+                if (vrow != null) vrow.RejectChanges();
+                MessageBox.Show(vrow == null ? "No selected Vehicle to Update" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             MessageBox.Show("Successfully Updated A Vehicle Information To " + residentRow.Lname +
@@ -299,18 +309,20 @@ namespace Monitoring
                 return;
             else
             {
+                Vehicles_tblRow vrow = null;
                 try
                 {
                     // This uses the same resident-and-plate lookup as the update. With no
                     // selection or no matching row, the [0] index throws and the error box is
-                    // shown.
-                    Vehicles_tblRow vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
+                    // shown; a delete the database refused is undone and its error shown.
+                    vrow = (Vehicles_tblRow)clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + residentRow.Resident_ID + " AND Plate_no='" + lvw_Vehicles.SelectedItems[0].SubItems[5].Text.Replace("'", "''") + "'")[0];
                     vrow.Delete();
                     clsado.vehicleAdapter.Update(clsado.dtset.Vehicles_tbl);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("No selected Vehicle to Delete", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (vrow != null) vrow.RejectChanges();
+                    MessageBox.Show(vrow == null ? "No selected Vehicle to Delete" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 PopulateVehicles(residentRow);
             }
@@ -436,14 +448,24 @@ namespace Monitoring
         private void btnAUpdate_Click(object sender, EventArgs e)
         {
             Appliances_tblRow row = null;
-            // AppID is read from sub-item 1 of the appliance list.
-            row = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
-            row.Resident_ID = residentRow.Resident_ID;
-            row.Description = txtAppDesc.Text;
-            row.Brand = txtBrand.Text;
-            row.Type = cmbAType.Text == "Others" ? txtASpecify.Text : cmbAType.Text;
-            // Only this one row is sent to the database, not the whole Appliances_tbl.
-            clsado.appliancesadapter.Update(row);
+            try
+            {
+                // AppID is read from sub-item 1 of the appliance list.
+                row = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
+                row.Resident_ID = residentRow.Resident_ID;
+                row.Description = txtAppDesc.Text;
+                row.Brand = txtBrand.Text;
+                row.Type = cmbAType.Text == "Others" ? txtASpecify.Text : cmbAType.Text;
+                // Only this one row is sent to the database, not the whole Appliances_tbl.
+                clsado.appliancesadapter.Update(row);
+            }
+            catch (Exception ex)
+            {
+                // No selection leaves row null; a change the database refused is undone.
+                if (row != null) row.RejectChanges();
+                MessageBox.Show(row == null ? "No selected Appliances to Update" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             MessageBox.Show("Successfully Updated An Appliances To " + residentRow.Lname +
                                 " Family", "Add", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             PopulateAppliances(residentRow);
@@ -456,17 +478,19 @@ namespace Monitoring
                 return;
             else
             {
+                Appliances_tblRow vrow = null;
                 try
                 {
-                    Appliances_tblRow vrow = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
+                    vrow = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
                     vrow.Delete();
                     // The row is marked Deleted and then pushed with the whole table. A missing
-                    // selection ends in the error box.
+                    // selection ends in the error box; a delete the database refused is undone.
                     clsado.appliancesadapter.Update(clsado.dtset.Appliances_tbl);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("No selected Appliances to Delete", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (vrow != null) vrow.RejectChanges();
+                    MessageBox.Show(vrow == null ? "No selected Appliances to Delete" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 PopulateAppliances(residentRow);
             }

@@ -58,10 +58,14 @@ namespace Monitoring.Tests
             ui.When<frmHouseHold>(form =>
             {
                 TypeHead(form, lastName, "Married");
+                // The head's age is typed after Next, as a user may.
+                Ui.Get<MaskedTextBox>(form, "txtAge").Text = "";
                 Ui.Raise(form, "btnpNext_Click");
+                Ui.Get<MaskedTextBox>(form, "txtAge").Text = "45";
                 Ui.Get<TextBox>(form, "txtHWLname").Text = lastName;
                 Ui.Get<TextBox>(form, "txtHWFname").Text = "Maria";
                 Ui.Get<TextBox>(form, "txtHWMname").Text = "Lopez";
+                form.chkLive_in.Checked = true;
                 TypeChild(form, "Pedro", lastName);
                 Ui.Raise(form, "btnCAdd_Click");
                 TypeMember(form, "Lola", lastName, "66");
@@ -91,9 +95,11 @@ namespace Monitoring.Tests
             Ui.Run(ui =>
             {
                 frmManageResidence list = AddHousehold(ui, "Dela");
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM HouseHold_tbl WHERE Street = 'Dela Street'"));
                 object household = StandIn.Scalar("SELECT HH_ID FROM HouseHold_tbl WHERE Street = 'Dela Street' AND Purok_ID = 2 AND Block = '7'");
-                object head = StandIn.Scalar("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'DELA' AND Fname = 'JUAN' AND IsHeadOfHouse = 1 AND HH_ID = @p0", household);
+                object head = StandIn.Scalar("SELECT Resident_ID FROM Residents_tbl WHERE Lname = 'DELA' AND Fname = 'JUAN' AND IsHeadOfHouse = 1 AND Age = 45 AND HH_ID = @p0", household);
                 Assert.NotNull(head);
+                Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND RelationToHeadOfHouse = 'Spouse' AND CivilStatus = 'Live-In'", head));
                 Assert.Equal(3, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND HH_ID = @p1 AND RelationToHeadOfHouse IN ('Spouse', 'Children', 'Mother')", head, household));
                 Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl WHERE Resident_ID = @p0 AND Model = 'Vios' AND Plate_no = '123-456'", head));
                 Assert.Equal(1, StandIn.Count("SELECT COUNT(*) FROM Appliances_tbl WHERE Resident_ID = @p0 AND Description = 'Refrigerator'", head));
@@ -176,8 +182,12 @@ namespace Monitoring.Tests
                 {
                     Pick(form, "lvwC", "lvwC_SelectedIndexChanged");
                     Ui.Raise(form, "btnCRemove_Click");
+                    // Another user removed Lola first: the database refuses the second delete.
+                    StandIn.Scalar("DELETE FROM Residents_tbl WHERE HeadOfHouse_ID = @p0 AND Fname = 'Lola'", head);
                     Pick(form, "lvwSeniorCitizen", "lvwSeniorCitizen_SelectedIndexChanged");
                     Ui.Raise(form, "btnORemove_Click");
+                    Assert.StartsWith("Error:", ui.Messages.Last());
+                    Assert.Equal(new[] { "Rem" }, form.lvwSeniorCitizen.Items.Cast<ListViewItem>().Select(i => i.Text));
                     Pick(form, "lvw_Vehicles", "lvw_Vehicles_SelectedIndexChanged");
                     Ui.Raise(form, "btnVRemove_Click");
                     Pick(form, "lvwAppliances", "lvwAppliances_SelectedIndexChanged");
@@ -239,12 +249,24 @@ namespace Monitoring.Tests
                     Ui.Raise(form, "btnCAdd_Click");
                     TypeMember(form, "lola", "dup", "66");
                     Ui.Raise(form, "btnOAdd_Click");
+                    // A new child or vehicle of the refused head is not saved with it.
+                    TypeChild(form, "nena", "dup");
+                    Ui.Raise(form, "btnCAdd_Click");
+                    TypeVehicle(form, "Dupcar", "999");
+                    Ui.Raise(form, "btnVAdd_Click");
                     Ui.Raise(form, "btnContinue_Click");
+                    Assert.True(form.Visible);
+                    ui.Reply = NoToSaving;
+                    form.Close();
                 });
                 list.DbAction("add");
                 ui.Check();
                 const string refused = "Resident Already exist For the Specified Household... Cannot be Saved!";
-                Assert.Equal(new[] { refused, refused, refused, refused }, ui.Messages.Take(4));
+                Assert.Equal(4, ui.Messages.Count(m => m == refused));
+                Assert.DoesNotContain("Records succesfully saved", ui.Messages);
+                Assert.DoesNotContain("NENA DUP", ListTests.Names(Ui.Get<ListView>(list, "listView1")));
+                Assert.Equal(0, StandIn.Count("SELECT COUNT(*) FROM Vehicles_tbl WHERE Model = 'Dupcar'"));
+                Assert.Empty(Monitoring.clsado.dtset.Vehicles_tbl.Select("Model = 'Dupcar'"));
                 Assert.Equal(residents, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl"));
                 Assert.Equal(households, StandIn.Count("SELECT COUNT(*) FROM HouseHold_tbl"));
             });
@@ -345,16 +367,22 @@ namespace Monitoring.Tests
                     TypeVehicle(form, "Jazz", "");
                     Ui.Get<MaskedTextBox>(form, "txtPlate_firs").Text = "";
                     Ui.Raise(form, "btnVAdd_Click");
+                    Ui.Raise(form, "btnAUpdate_Click");
                     Ui.Raise(form, "btnContinue_Click");
                     Assert.True(form.Visible);
+                    // Closing and answering Yes to saving keeps the entries too.
+                    ui.Reply = text => DialogResult.Yes;
+                    form.Close();
+                    Assert.True(form.Visible);
+                    ui.Reply = NoToSaving;
                     form.Close();
                 });
                 frmManageResidence.CreateInstance().DbAction("add");
                 ui.Check();
                 Assert.DoesNotContain("Records succesfully saved", ui.Messages);
                 Assert.Equal(new[] { "Please Fill Up  Complete Name Information", "Please Fill Up  Complete Name Information",
-                    "Please Fill Up  Complete Vehicle Information", "Please Fill Up  Complete Vehicle Information",
-                    "Please Fill Up  Complete Resident Information" }, ui.Messages.Take(5));
+                    "Please Fill Up  Complete Vehicle Information", "Please Fill Up  Complete Vehicle Information", "No selected Appliances to Update",
+                    "Please Fill Up  Complete Resident Information", "Do you want to save changes?", "Please Fill Up  Complete Resident Information" }, ui.Messages.Take(8));
                 Assert.Equal(residents, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl"));
                 Assert.Empty(Monitoring.clsado.dtset.Vehicles_tbl.Select("Model = 'Jazz'"));
             });

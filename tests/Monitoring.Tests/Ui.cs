@@ -145,7 +145,7 @@ namespace Monitoring.Tests
             Start(Step);
             Action<Form> step = steps.Dequeue().Value;
             try { step(form); }
-            catch (Exception error) { Console.Error.WriteLine("STEP " + error); stepError = stepError ?? error; form.Close(); }
+            catch (Exception error) { Console.Error.WriteLine("STEP " + error); stepError = stepError ?? error; Reply = text => DialogResult.No; form.Close(); }
         }
 
         public void Dispose()
