@@ -115,15 +115,26 @@ namespace Monitoring
         {
             if (MessageBox.Show("Are You Sure you want to delete record?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Uses the same Resident_ID lookup as ViewRecord and needs a selected row.
-                Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
-                // Delete only marks the row as Deleted. The adapter Update below sends it to the
-                // database, after which the row leaves Residents_tbl. RefreshData runs after that
-                // so the list never reads a Deleted row, which would throw on field access.
-                resRow.Delete();
-                clsado.residentAdapter.Update(resRow);
-                clsado.ad.UpdateAll(clsado.dtset);
-                RefreshData();
+                Monitoring.Database.CydaRo.Residents_tblRow resRow = null;
+                try
+                {
+                    // Uses the same Resident_ID lookup as ViewRecord and needs a selected row.
+                    resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
+                    // Delete only marks the row as Deleted. The adapter Update below sends it to the
+                    // database, after which the row leaves Residents_tbl. RefreshData runs after that
+                    // so the list never reads a Deleted row, which would throw on field access.
+                    resRow.Delete();
+                    clsado.residentAdapter.Update(resRow);
+                    clsado.ad.UpdateAll(clsado.dtset);
+                    RefreshData();
+                }
+                catch (Exception ex)
+                {
+                    // resRow is still null when no row is selected. A delete the database refused
+                    // is undone, so the list keeps showing the stored resident.
+                    if (resRow != null) resRow.RejectChanges();
+                    MessageBox.Show(resRow == null ? "Please Select Record to Delete" : "Error:" + ex.Message, "Delete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
 
             }
 
@@ -134,8 +145,8 @@ namespace Monitoring
             {
                 Reports.HouseholdInfo householdinfo = new Reports.HouseholdInfo();
                 // Every table the household report reads is reloaded before the selected resident
-                // is looked up, so the lookup runs against fresh rows. Any failure, including no
-                // selection, ends in the empty catch with no message.
+                // is looked up, so the lookup runs against fresh rows. With no selection the catch
+                // asks for one; any other failure shows its error.
                 clsado.dtset.Residents_tbl.Clear();
                 clsado.residentAdapter.Fill(clsado.dtset.Residents_tbl);
                 clsado.dtset.HouseHold_tbl.Clear();
@@ -161,7 +172,9 @@ namespace Monitoring
 
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(this.listView1.SelectedItems.Count == 0 ? "Please Select Record to Report" : "Error:" + ex.Message, "Selection", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
         }
         public void DbAction(string msg) 
         {
@@ -527,7 +540,9 @@ namespace Monitoring
                 // SelectedValue is a boxed ID, and Equals(1000) is true only when the ID column
                 // holds Int32, not another numeric type. IDs 1000 to 1005 map to the inclusive
                 // ranges 0–2, 3–5, 6–12, 13–17, 18–64 and 65+. For example, ID 1004 lists ages 18
-                // through 64. Any other ID leaves the list as it was.
+                // through 64. Any other ID, or none when the selection is cleared, leaves the list
+                // as it was.
+                if (cmbSelection.SelectedValue == null) return;
                 if(cmbSelection.SelectedValue.Equals(1000)){
                     try
                     {

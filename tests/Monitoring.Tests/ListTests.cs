@@ -41,9 +41,10 @@ namespace Monitoring.Tests
             Ui.Run(ui =>
             {
                 frmManageResidence list = Open();
+                list.DbAction("delete");
+                Assert.Equal(new[] { "Are You Sure you want to delete record?", "Please Select Record to Delete" }, ui.Messages);
                 HouseholdTests.Select(list, "ANA GONE");
                 list.DbAction("delete");
-                Assert.Contains("Are You Sure you want to delete record?", ui.Messages);
                 Assert.Equal(0, StandIn.Count("SELECT COUNT(*) FROM Residents_tbl WHERE Resident_ID = @p0", id));
                 Assert.DoesNotContain("ANA GONE", Names(Ui.Get<ListView>(list, "listView1")));
             });
@@ -120,6 +121,11 @@ namespace Monitoring.Tests
                     string[] listed = Names(Ui.Get<ListView>(list, "listView1")).Where(n => n.EndsWith(" BRACKET")).OrderBy(n => n).ToArray();
                     Assert.Equal(ages.Where(a => a >= range[0] && a <= range[1]).Select(a => "AGE" + a + " BRACKET").OrderBy(n => n), listed);
                 }
+                // Clearing the data source, as a change of mode does, leaves the list as it was.
+                // Mono raises no SelectedIndexChanged there; .NET does, so the test raises it.
+                selection.DataSource = null;
+                Ui.Raise(list, "cmbSelection_SelectedIndexChanged");
+                Assert.Contains("AGE65 BRACKET", Names(Ui.Get<ListView>(list, "listView1")));
             });
         }
 
