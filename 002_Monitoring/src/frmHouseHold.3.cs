@@ -409,27 +409,30 @@ namespace Monitoring
         private void btnContinue_Click(object sender, System.EventArgs e)
         {
 
-            SaveResident();
-            if (!ResidentValidate() || residentRow.RowState == DataRowState.Detached) return;
+            if (!SaveResident()) return;
             isView = true;
             this.Close();
             MessageBox.Show("Records succesfully saved", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
-        private void SaveResident()
+        /// <summary>
+        /// Returns false when nothing was saved: the head's names are incomplete, or a new head was
+        /// refused as a duplicate.
+        /// </summary>
+        private bool SaveResident()
         {
                       
             // Only the head's three name boxes are required.
             if (!ResidentValidate())
             {
                 MessageBox.Show("Please Fill Up  Complete Resident Information", "Fill Up", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
+                return false;
             }
             // Runs before the spouse block so a new head is already in the table (RowState Added)
             // and has a Resident_ID to link the spouse to. On a duplicate it returns early without
             // adding the head, and then nothing is saved.
             PreAddedResident();
-            if (residentRow.RowState == DataRowState.Detached) return;
+            if (residentRow.RowState == DataRowState.Detached) return false;
             #region For Married
             Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
             // The spouse is written only when the head's status, just copied from the combo, is
@@ -504,6 +507,7 @@ namespace Monitoring
             clsado.appliancesadapter.Update(clsado.dtset.Appliances_tbl);
             clsado.ad.UpdateAll(clsado.dtset);
             RefreshListRecord();
+            return true;
         }
         private bool ResidentValidate()
         {
@@ -734,8 +738,7 @@ namespace Monitoring
             {
                 if (MessageBox.Show("Do you want to save changes?", "Saving", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    SaveResident();
-                    e.Cancel = !ResidentValidate() || residentRow.RowState == DataRowState.Detached;
+                    e.Cancel = !SaveResident();
                     if (e.Cancel) return;
                 }
                 else
