@@ -28,7 +28,7 @@ namespace Monitoring.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string data = Path.Combine(Path.GetTempPath(), "cydaro-test-" + Guid.NewGuid().ToString("N") + ".db");
-            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + port + " \"" + data + "\" \"" + Path.Combine(root, "001_MonitoringDatabase", "CydaRo.sql") + "\"")
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + port + " \"" + data + "\" \"" + Path.Combine(root, "Monitoring.Database", "CydaRo.sql") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
