@@ -85,10 +85,10 @@ namespace Monitoring
 
                 // Yes and No are set separately. Text that is neither leaves both buttons
                 // unchecked.
-                rdoOBapY.Checked = lvwOtherMembers.SelectedItems[0].SubItems[7].Text == "Yes" ? true : false;
-                rdoOConY.Checked = lvwOtherMembers.SelectedItems[0].SubItems[8].Text == "Yes" ? true : false;
-                rdoOBapN.Checked = lvwOtherMembers.SelectedItems[0].SubItems[7].Text == "No" ? true : false;
-                rdoOConN.Checked = lvwOtherMembers.SelectedItems[0].SubItems[8].Text == "No" ? true : false;
+                rdoOBapY.Checked = lvwOtherMembers.SelectedItems[0].SubItems[7].Text == "Yes";
+                rdoOConY.Checked = lvwOtherMembers.SelectedItems[0].SubItems[8].Text == "Yes";
+                rdoOBapN.Checked = lvwOtherMembers.SelectedItems[0].SubItems[7].Text == "No";
+                rdoOConN.Checked = lvwOtherMembers.SelectedItems[0].SubItems[8].Text == "No";
                 cboIncomeOthers.Text = lvwOtherMembers.SelectedItems[0].SubItems[10].Text;
                 cboOGender.Text = lvwOtherMembers.SelectedItems[0].SubItems[11].Text;
                 cboOEmployment.Text = lvwOtherMembers.SelectedItems[0].SubItems[12].Text;
@@ -112,10 +112,10 @@ namespace Monitoring
                 txtORelationship.Text = lvwSeniorCitizen.SelectedItems[0].SubItems[5].Text;
                 txtOOccupation.Text = lvwSeniorCitizen.SelectedItems[0].SubItems[6].Text;
 
-                rdoOBapY.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[7].Text == "Yes" ? true : false;
-                rdoOConY.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[8].Text == "Yes" ? true : false;
-                rdoOBapN.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[7].Text == "No" ? true : false;
-                rdoOConN.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[8].Text == "No" ? true : false;
+                rdoOBapY.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[7].Text == "Yes";
+                rdoOConY.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[8].Text == "Yes";
+                rdoOBapN.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[7].Text == "No";
+                rdoOConN.Checked = lvwSeniorCitizen.SelectedItems[0].SubItems[8].Text == "No";
                 cboIncomeOthers.Text = lvwSeniorCitizen.SelectedItems[0].SubItems[10].Text;
                 cboOGender.Text = lvwSeniorCitizen.SelectedItems[0].SubItems[11].Text;
                 cboOEmployment.Text = lvwSeniorCitizen.SelectedItems[0].SubItems[12].Text;
@@ -333,8 +333,8 @@ namespace Monitoring
             try
             {
                 txtModel.Text = lvw_Vehicles.SelectedItems[0].Text;
-                rdoVehicleOwned.Checked = lvw_Vehicles.SelectedItems[0].SubItems[1].Text == "Yes" ? true : false;
-                rdoPublic.Checked = lvw_Vehicles.SelectedItems[0].SubItems[4].Text == "Yes" ? true : false;
+                rdoVehicleOwned.Checked = lvw_Vehicles.SelectedItems[0].SubItems[1].Text == "Yes";
+                rdoPublic.Checked = lvw_Vehicles.SelectedItems[0].SubItems[4].Text == "Yes";
                 rdoPrivate.Checked = !rdoPublic.Checked;
                 rdoCompanyIssued.Checked = !rdoVehicleOwned.Checked;
                 // The hyphen split relies on the stored "first-second" format. A plate without a
@@ -430,8 +430,7 @@ namespace Monitoring
 
         private void btnAAdd_Click(object sender, EventArgs e)
         {
-            Appliances_tblRow row = null;
-            row = (Appliances_tblRow)clsado.dtset.Appliances_tbl.NewRow();
+            Appliances_tblRow row = (Appliances_tblRow)clsado.dtset.Appliances_tbl.NewRow();
             row.Resident_ID = residentRow.Resident_ID;
             row.Description = txtAppDesc.Text;
             row.Brand = txtBrand.Text;
@@ -478,19 +477,19 @@ namespace Monitoring
                 return;
             else
             {
-                Appliances_tblRow vrow = null;
+                Appliances_tblRow row = null;
                 try
                 {
-                    vrow = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
-                    vrow.Delete();
+                    row = (Appliances_tblRow)clsado.dtset.Appliances_tbl.Select("AppID=" + lvwAppliances.SelectedItems[0].SubItems[1].Text)[0];
+                    row.Delete();
                     // The row is marked Deleted and then pushed with the whole table. A missing
                     // selection ends in the error box; a delete the database refused is undone.
                     clsado.appliancesadapter.Update(clsado.dtset.Appliances_tbl);
                 }
                 catch (Exception ex)
                 {
-                    if (vrow != null) vrow.RejectChanges();
-                    MessageBox.Show(vrow == null ? "No selected Appliances to Delete" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (row != null) row.RejectChanges();
+                    MessageBox.Show(row == null ? "No selected Appliances to Delete" : "Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 PopulateAppliances(residentRow);
             }

@@ -44,7 +44,7 @@ namespace Monitoring
                 return house;
         }
         #endregion
-        public void PopulateData(Monitoring.Database.CydaRo.Residents_tblRow row)
+        public void PopulateData(Residents_tblRow row)
         {
             #region View Mode
             // The row state picks the mode. Detached (a new row not yet in a table) means add,
@@ -87,14 +87,14 @@ namespace Monitoring
             {
                 if (row.RelationToHeadOfHouse == "Spouse")
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow res = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
+                    Residents_tblRow res = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
                     PopulateResident(res);
                     TabEntry.SelectedTab = TabPage2;
                 }
 
                 else if (row.RelationToHeadOfHouse == "Children")
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow res = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
+                    Residents_tblRow res = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
                     PopulateResident(res);
                     txtCFname.Text = row.Fname;
                     txtCLname.Text = row.Lname;
@@ -111,7 +111,7 @@ namespace Monitoring
                 }
                 else
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow res = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
+                    Residents_tblRow res = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + row.HeadOfHouse_ID)[0];
                     PopulateResident(res);
                     txtOFname.Text = row.Fname;
                     txtOLname.Text = row.Lname;
@@ -141,7 +141,7 @@ namespace Monitoring
           
 
         }
-        private void PopulateResident(Monitoring.Database.CydaRo.Residents_tblRow row)
+        private void PopulateResident(Residents_tblRow row)
         {
             // residentRow is always the head of house. The save methods write back into this row.
             residentRow = row;
@@ -199,14 +199,14 @@ namespace Monitoring
             {
                 // If no household matches HH_ID, Select(...)[0] throws and the address fields keep
                 // their previous contents.
-                HouseHold_tblRow house1 = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.Select("HH_ID=" + residentRow.HH_ID)[0];
-                txtLot.Text = house1.Lot;
-                txtStreet.Text = house1.Street;
-                txtBlock.Text = house1.Block;
-                txtHouseNo.Text = house1.House_no;
-                cmbHouseType.Text = house1.HouseType;
+                HouseHold_tblRow houseRow = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.Select("HH_ID=" + residentRow.HH_ID)[0];
+                txtLot.Text = houseRow.Lot;
+                txtStreet.Text = houseRow.Street;
+                txtBlock.Text = houseRow.Block;
+                txtHouseNo.Text = houseRow.House_no;
+                cmbHouseType.Text = houseRow.HouseType;
 
-                cboPurok.SelectedValue = house1.Purok_ID;
+                cboPurok.SelectedValue = houseRow.Purok_ID;
             }
             catch (Exception ec)
             {
@@ -220,7 +220,7 @@ namespace Monitoring
             {
                 try
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + residentRow.Resident_ID + " And RelationToHeadOfHouse='Spouse'")[0];
+                    Residents_tblRow resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + residentRow.Resident_ID + " And RelationToHeadOfHouse='Spouse'")[0];
                     txtHWFname.Text = resRow.Fname;
                     txtHWLname.Text = resRow.Lname;
                     txtHWMname.Text = resRow.Mname;
@@ -267,19 +267,19 @@ namespace Monitoring
             PopulateAppliances(residentRow);
         }
 
-        private void PopulateChildrenToLvw(Monitoring.Database.CydaRo.Residents_tblRow resRow)
+        private void PopulateChildrenToLvw(Residents_tblRow resRow)
         {
             try
             {
                 // The filter is built by concatenation. Resident_ID is numeric, so it needs no
                 // quotes. An empty result ticks the no-children box.
-                Monitoring.Database.CydaRo.Residents_tblRow[] gt_IndpenetSpec = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + resRow.Resident_ID + " And RelationToHeadOfHouse='Children'");
+                Residents_tblRow[] children = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + resRow.Resident_ID + " And RelationToHeadOfHouse='Children'");
                 lvwC.Items.Clear();
-                if (gt_IndpenetSpec.Length == 0)
+                if (children.Length == 0)
                 {
                     chkChildren.Checked = true;
                 }
-                foreach (Monitoring.Database.CydaRo.Residents_tblRow row in gt_IndpenetSpec)
+                foreach (Residents_tblRow row in children)
                 {
                     // Column layout that lvwC_SelectedIndexChanged and btnCRemove_Click read by
                     // index: text Lname, then 1 Fname, 2 Mname, 3 Age, 4 Bday, 5 Occupation, 6
@@ -302,18 +302,18 @@ namespace Monitoring
             }
             catch (Exception ec) { chkChildren.Checked = true; }
         }
-        private void PopulateOthersToLvw(Monitoring.Database.CydaRo.Residents_tblRow resRow)
+        private void PopulateOthersToLvw(Residents_tblRow resRow)
         {
             try
             {
-                Monitoring.Database.CydaRo.Residents_tblRow[] gt_IndpenetSpec = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + resRow.Resident_ID + " And RelationToHeadOfHouse <> 'Children' And RelationToHeadOfHouse <> 'Spouse'");
+                Residents_tblRow[] members = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + resRow.Resident_ID + " And RelationToHeadOfHouse <> 'Children' And RelationToHeadOfHouse <> 'Spouse'");
                 lvwSeniorCitizen.Items.Clear();
                 lvwOtherMembers.Items.Clear();
-                if (gt_IndpenetSpec.Length == 0)
+                if (members.Length == 0)
                 {
                     chkNoOthers.Checked = true;
                 }
-                foreach (Monitoring.Database.CydaRo.Residents_tblRow row in gt_IndpenetSpec)
+                foreach (Residents_tblRow row in members)
                 {
                     // Same layout as the children list but with RelationToHeadOfHouse at index 5,
                     // which moves Resident_ID to index 9 and the rest one place along.
@@ -348,18 +348,18 @@ namespace Monitoring
             }
             catch (Exception ec) { chkNoOthers.Checked = true; }
         }
-        private void PopulateVehicles(Monitoring.Database.CydaRo.Residents_tblRow resRow)
+        private void PopulateVehicles(Residents_tblRow resRow)
         {
             try
             {
-                Monitoring.Database.CydaRo.Vehicles_tblRow[] rows = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + resRow.Resident_ID);
+                Vehicles_tblRow[] rows = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Resident_ID=" + resRow.Resident_ID);
                 lvw_Vehicles.Items.Clear();
                 if (rows.Length == 0)
                 {
                     chkNoVehicle.Checked = true;
                 }
 
-                foreach (Monitoring.Database.CydaRo.Vehicles_tblRow row in rows)
+                foreach (Vehicles_tblRow row in rows)
                 {
                     ListViewItem lviewitem = new ListViewItem(row.Model, 0);
                     // Each flag fills two columns: Owned and Company Issued are opposites, and so
@@ -376,18 +376,18 @@ namespace Monitoring
             }
             catch (Exception ec) { chkNoVehicle.Checked = true; }
         }
-        private void PopulateAppliances(Monitoring.Database.CydaRo.Residents_tblRow resRow)
+        private void PopulateAppliances(Residents_tblRow resRow)
         {
             try
             {
                 lvwAppliances.Items.Clear();
-                Monitoring.Database.CydaRo.Appliances_tblRow[] rows = (Monitoring.Database.CydaRo.Appliances_tblRow[])clsado.dtset.Appliances_tbl.Select("Resident_ID=" + residentRow.Resident_ID);
+                Appliances_tblRow[] rows = (Appliances_tblRow[])clsado.dtset.Appliances_tbl.Select("Resident_ID=" + residentRow.Resident_ID);
                 if (rows.Length == 0)
                 {
                     chkApp.Checked = true;
                 }
 
-                foreach (Monitoring.Database.CydaRo.Appliances_tblRow row in rows)
+                foreach (Appliances_tblRow row in rows)
                 {
                     ListViewItem lviewitem = new ListViewItem(row.Description, 0);
                     lviewitem.SubItems.Add(row.AppID.ToString());
@@ -434,17 +434,17 @@ namespace Monitoring
             PreAddedResident();
             if (residentRow.RowState == DataRowState.Detached) return false;
             #region For Married
-            Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
+            Residents_tblRow spouseRow = null;
             // The spouse is written only when the head's status, just copied from the combo, is
             // "Married".
             if (residentRow.CivilStatus == "Married")
             {
                 if (residentRow.RowState == DataRowState.Added)
                 {
-                    data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
-                    data1.HeadOfHouse_ID = residentRow.Resident_ID;
-                    data1.RelationToHeadOfHouse = "Spouse";
-                    data1.HH_ID = residentRow.HH_ID;
+                    spouseRow = (Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
+                    spouseRow.HeadOfHouse_ID = residentRow.Resident_ID;
+                    spouseRow.RelationToHeadOfHouse = "Spouse";
+                    spouseRow.HH_ID = residentRow.HH_ID;
                 }
                 else
                 {
@@ -452,45 +452,45 @@ namespace Monitoring
                     {
                         // When an existing head has no spouse row yet, a new one is built the same
                         // way as for a new household.
-                        data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + residentRow.Resident_ID + " And RelationToHeadOfHouse='Spouse'")[0];
+                        spouseRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("HeadOfHouse_ID=" + residentRow.Resident_ID + " And RelationToHeadOfHouse='Spouse'")[0];
 
                     }
                     catch
                     {
-                        data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
-                        data1.HeadOfHouse_ID = residentRow.Resident_ID;
-                        data1.RelationToHeadOfHouse = "Spouse";
-                        data1.HH_ID = residentRow.HH_ID;
+                        spouseRow = (Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
+                        spouseRow.HeadOfHouse_ID = residentRow.Resident_ID;
+                        spouseRow.RelationToHeadOfHouse = "Spouse";
+                        spouseRow.HH_ID = residentRow.HH_ID;
                     }
                 }
-                data1.Fname = txtHWFname.Text.ToUpper();
-                data1.Lname = txtHWLname.Text.ToUpper();
-                data1.Mname = txtHWMname.Text.ToUpper();
-                data1.Occupation = txtMOccupation.Text;
-                data1.Religion = txtMReligion.Text;
-                data1.Education = cboMEducation.Text;
-                data1.Bday = dteM.Value;
-                data1.IsHeadOfHouse = false;
-                data1.RelationToHeadOfHouse = "Spouse";
-                data1.Mobile = txtMMobil.Text;
-                data1.Employment = cboSEmployment.Text;
+                spouseRow.Fname = txtHWFname.Text.ToUpper();
+                spouseRow.Lname = txtHWLname.Text.ToUpper();
+                spouseRow.Mname = txtHWMname.Text.ToUpper();
+                spouseRow.Occupation = txtMOccupation.Text;
+                spouseRow.Religion = txtMReligion.Text;
+                spouseRow.Education = cboMEducation.Text;
+                spouseRow.Bday = dteM.Value;
+                spouseRow.IsHeadOfHouse = false;
+                spouseRow.RelationToHeadOfHouse = "Spouse";
+                spouseRow.Mobile = txtMMobil.Text;
+                spouseRow.Employment = cboSEmployment.Text;
                 try
                 {
-                    data1.Age = Convert.ToInt32(txtMAg.Text);
+                    spouseRow.Age = Convert.ToInt32(txtMAg.Text);
                 }
-                catch { data1.Age = 30; }
-                data1.IsPriestMarriage = rdoPriest.Checked;
-                data1.Business_Address = txtMBus_Add.Text;
-                data1.Tel_Business = txtMTel_Bu.Text;
-                data1.Email = txtMmailID.Text + "@" + txtMmailHost.Text;
-                data1.CivilStatus=chkWidow.Checked?"Widow":chkWidower.Checked?"Widower":chkLive_in.Checked?"Live-In":"Married";
-                data1.IncomeBracket = cboIncomeSpouse.Text;
+                catch { spouseRow.Age = 30; }
+                spouseRow.IsPriestMarriage = rdoPriest.Checked;
+                spouseRow.Business_Address = txtMBus_Add.Text;
+                spouseRow.Tel_Business = txtMTel_Bu.Text;
+                spouseRow.Email = txtMmailID.Text + "@" + txtMmailHost.Text;
+                spouseRow.CivilStatus=chkWidow.Checked?"Widow":chkWidower.Checked?"Widower":chkLive_in.Checked?"Live-In":"Married";
+                spouseRow.IncomeBracket = cboIncomeSpouse.Text;
                 // The spouse's gender is the opposite of the head's: a "Male" head gives "Female",
                 // and any other value gives "Male".
-                data1.Gender = cboGender.Text == "Male"? "Female": "Male" ;
-                if (data1.RowState == DataRowState.Detached)
+                spouseRow.Gender = cboGender.Text == "Male"? "Female": "Male" ;
+                if (spouseRow.RowState == DataRowState.Detached)
                 {
-                    clsado.dtset.Residents_tbl.AddResidents_tblRow(data1);
+                    clsado.dtset.Residents_tbl.AddResidents_tblRow(spouseRow);
                 }
             }
             else
@@ -530,33 +530,33 @@ namespace Monitoring
             }
 
             #region New HouseHOld
-            HouseHold_tblRow resRow2;
+            HouseHold_tblRow houseRow;
             if (residentRow.RowState == DataRowState.Detached)
             {
-                resRow2 = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.NewRow();
-                resRow2.Purok_ID = (int)cboPurok.SelectedValue;
+                houseRow = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.NewRow();
+                houseRow.Purok_ID = (int)cboPurok.SelectedValue;
                 // HH_ID is read from the row as NewRow created it. The head is linked to that
                 // value before the household row is added to the table.
-                residentRow.HH_ID = resRow2.HH_ID;
-                resRow2.Street = txtStreet.Text;
-                resRow2.Block = txtBlock.Text;
-                resRow2.Lot = txtLot.Text;
-                resRow2.House_no = txtHouseNo.Text;
-                resRow2.HouseType = cmbHouseType.Text;
-                resRow2.DateAdded = DateTime.Now;
-                clsado.dtset.HouseHold_tbl.AddHouseHold_tblRow(resRow2);
+                residentRow.HH_ID = houseRow.HH_ID;
+                houseRow.Street = txtStreet.Text;
+                houseRow.Block = txtBlock.Text;
+                houseRow.Lot = txtLot.Text;
+                houseRow.House_no = txtHouseNo.Text;
+                houseRow.HouseType = cmbHouseType.Text;
+                houseRow.DateAdded = DateTime.Now;
+                clsado.dtset.HouseHold_tbl.AddHouseHold_tblRow(houseRow);
             }
             else
             {
                 // Editing expects the household row to exist. Select(...)[0] throws when HH_ID has
                 // no match.
-                resRow2 = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.Select("HH_ID=" + residentRow.HH_ID)[0];
-                resRow2.Purok_ID = (int)cboPurok.SelectedValue;
-                resRow2.Street = txtStreet.Text;
-                resRow2.Block = txtBlock.Text;
-                resRow2.Lot = txtLot.Text;
-                resRow2.House_no = txtHouseNo.Text;
-                resRow2.HouseType = cmbHouseType.Text;
+                houseRow = (HouseHold_tblRow)clsado.dtset.HouseHold_tbl.Select("HH_ID=" + residentRow.HH_ID)[0];
+                houseRow.Purok_ID = (int)cboPurok.SelectedValue;
+                houseRow.Street = txtStreet.Text;
+                houseRow.Block = txtBlock.Text;
+                houseRow.Lot = txtLot.Text;
+                houseRow.House_no = txtHouseNo.Text;
+                houseRow.HouseType = cmbHouseType.Text;
             }
             #endregion
             #region HouseHold Head Information
@@ -615,11 +615,11 @@ namespace Monitoring
         {
             // Clears TextBox and ComboBox controls placed directly on the page or one Panel or GroupBox deep.
             // The exact type test skips derived controls.
-            foreach (System.Windows.Forms.Control ctrl in TabPage1.Controls)
+            foreach (Control ctrl in TabPage1.Controls)
             {
                 if (ctrl.GetType() == typeof(Panel) || ctrl.GetType() == typeof(GroupBox))
                 {
-                    foreach (System.Windows.Forms.Control ctrl2 in ctrl.Controls)
+                    foreach (Control ctrl2 in ctrl.Controls)
                     {
                         if (ctrl2.GetType() == typeof(TextBox) || ctrl2.GetType() == typeof(ComboBox))
                         {
@@ -693,32 +693,31 @@ namespace Monitoring
             }
             // A head refused as a duplicate was never added, so there is no household to join.
             if (residentRow.RowState == DataRowState.Detached) return;
-            Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
-            data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
+            Residents_tblRow childRow = (Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
             // The child is linked by the head's Resident_ID and HH_ID, so the head must already be
             // in the dataset through PreAddedResident.
-            data1.HeadOfHouse_ID = residentRow.Resident_ID;
-            data1.RelationToHeadOfHouse = "Children";
-            data1.HH_ID = residentRow.HH_ID;
-            data1.Fname = txtCFname.Text.Trim().ToUpper();
-            data1.Lname = txtCLname.Text.Trim().ToUpper();
-            data1.Mname = txtCMname.Text.Trim().ToUpper();
-            data1.Occupation = txtCOccupation.Text.Trim();
+            childRow.HeadOfHouse_ID = residentRow.Resident_ID;
+            childRow.RelationToHeadOfHouse = "Children";
+            childRow.HH_ID = residentRow.HH_ID;
+            childRow.Fname = txtCFname.Text.Trim().ToUpper();
+            childRow.Lname = txtCLname.Text.Trim().ToUpper();
+            childRow.Mname = txtCMname.Text.Trim().ToUpper();
+            childRow.Occupation = txtCOccupation.Text.Trim();
             try
             {
-                data1.Age = Convert.ToInt32(txtCAg.Text);
+                childRow.Age = Convert.ToInt32(txtCAg.Text);
             }
-            catch { data1.Age = 12; }
-            data1.Bday = dteC.Value;
-            data1.IsBaptized = rdoCYBapt.Checked;
-            data1.IsConfirmation = rdoCYConfirm.Checked;
-            data1.IncomeBracket = cboIncomeChildren.Text;
-            data1.Gender = cboCGender.Text;
-            data1.IsHeadOfHouse = false;
-            data1.Employment = cboCEmployment.Text;
-            if (data1.RowState == DataRowState.Detached)
+            catch { childRow.Age = 12; }
+            childRow.Bday = dteC.Value;
+            childRow.IsBaptized = rdoCYBapt.Checked;
+            childRow.IsConfirmation = rdoCYConfirm.Checked;
+            childRow.IncomeBracket = cboIncomeChildren.Text;
+            childRow.Gender = cboCGender.Text;
+            childRow.IsHeadOfHouse = false;
+            childRow.Employment = cboCEmployment.Text;
+            if (childRow.RowState == DataRowState.Detached)
             {
-                clsado.dtset.Residents_tbl.AddResidents_tblRow(data1);
+                clsado.dtset.Residents_tbl.AddResidents_tblRow(childRow);
             }
             MessageBox.Show("Successfully Added A Children To " + residentRow.Lname + " Family", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
             PopulateChildrenToLvw(residentRow);
@@ -766,29 +765,28 @@ namespace Monitoring
             }
             // A head refused as a duplicate was never added, so there is no household to join.
             if (residentRow.RowState == DataRowState.Detached) return;
-            Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
-            data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
-            data1.HeadOfHouse_ID = residentRow.Resident_ID;
-            data1.RelationToHeadOfHouse = txtORelationship.Text;
-            data1.HH_ID = residentRow.HH_ID;
-            data1.Lname = txtOLname.Text.Trim();
-            data1.Fname = txtOFname.Text.Trim();
-            data1.Mname = txtOMname.Text.Trim();
+            Residents_tblRow memberRow = (Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
+            memberRow.HeadOfHouse_ID = residentRow.Resident_ID;
+            memberRow.RelationToHeadOfHouse = txtORelationship.Text;
+            memberRow.HH_ID = residentRow.HH_ID;
+            memberRow.Lname = txtOLname.Text.Trim();
+            memberRow.Fname = txtOFname.Text.Trim();
+            memberRow.Mname = txtOMname.Text.Trim();
             try
             {
-                data1.Age = Convert.ToInt32(txtOAg.Text);
+                memberRow.Age = Convert.ToInt32(txtOAg.Text);
             }
-            catch { data1.Age = 65; }
-            data1.Occupation = txtOOccupation.Text;
-            data1.IsBaptized = rdoOBapY.Checked;
-            data1.IsConfirmation = rdoOConY.Checked;
-            data1.IncomeBracket = cboIncomeOthers.Text;
-            data1.Gender = cboOGender.Text;
-            data1.IsHeadOfHouse = false;
-            data1.Employment = cboOEmployment.Text;
-            if (data1.RowState == DataRowState.Detached)
+            catch { memberRow.Age = 65; }
+            memberRow.Occupation = txtOOccupation.Text;
+            memberRow.IsBaptized = rdoOBapY.Checked;
+            memberRow.IsConfirmation = rdoOConY.Checked;
+            memberRow.IncomeBracket = cboIncomeOthers.Text;
+            memberRow.Gender = cboOGender.Text;
+            memberRow.IsHeadOfHouse = false;
+            memberRow.Employment = cboOEmployment.Text;
+            if (memberRow.RowState == DataRowState.Detached)
             {
-                clsado.dtset.Residents_tbl.AddResidents_tblRow(data1);
+                clsado.dtset.Residents_tbl.AddResidents_tblRow(memberRow);
             }
             MessageBox.Show("Successfully Added A Member To " + residentRow.Lname + " Family", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
             PopulateOthersToLvw(residentRow);
@@ -817,10 +815,10 @@ namespace Monitoring
                 // their new values.
                 dteC.Value = Convert.ToDateTime(lvwC.SelectedItems[0].SubItems[4].Text);   
                 txtCOccupation.Text = lvwC.SelectedItems[0].SubItems[5].Text;
-                rdoCYBapt.Checked = lvwC.SelectedItems[0].SubItems[6].Text == "Yes" ? true : false;
-                rdoCYConfirm.Checked = lvwC.SelectedItems[0].SubItems[7].Text == "Yes" ? true : false;
-                rdoCNBapt.Checked = lvwC.SelectedItems[0].SubItems[6].Text == "No" ? true : false;
-                rdoCNConfirmed.Checked = lvwC.SelectedItems[0].SubItems[7].Text == "No" ? true : false;
+                rdoCYBapt.Checked = lvwC.SelectedItems[0].SubItems[6].Text == "Yes";
+                rdoCYConfirm.Checked = lvwC.SelectedItems[0].SubItems[7].Text == "Yes";
+                rdoCNBapt.Checked = lvwC.SelectedItems[0].SubItems[6].Text == "No";
+                rdoCNConfirmed.Checked = lvwC.SelectedItems[0].SubItems[7].Text == "No";
                 cboIncomeChildren.Text = lvwC.SelectedItems[0].SubItems[9].Text;
                 cboCGender.Text = lvwC.SelectedItems[0].SubItems[10].Text;
                 cboCEmployment.Text = lvwC.SelectedItems[0].SubItems[11].Text;
@@ -835,21 +833,21 @@ namespace Monitoring
         {
             if (MessageBox.Show("Are you sure you want to remove Record?", "remove", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
-            Monitoring.Database.CydaRo.Residents_tblRow data1 = null;
+            Residents_tblRow childRow = null;
             try
             {
                 // The resident ID comes from subitem 8 of the children layout. Delete followed by
                 // Update writes the removal to the database at once, while added members wait for
-                // the save. With an empty selection data1 stays null; a removal the database
+                // the save. With an empty selection childRow stays null; a removal the database
                 // refused is undone. Either way the user is told and the list is still reloaded.
-                data1 = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + lvwC.SelectedItems[0].SubItems[8].Text)[0];
-                data1.Delete();
+                childRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + lvwC.SelectedItems[0].SubItems[8].Text)[0];
+                childRow.Delete();
                clsado.residentAdapter.Update(clsado.dtset.Residents_tbl);
             }
             catch (Exception ec)
             {
-                if (data1 != null) data1.RejectChanges();
-                MessageBox.Show(data1 == null ? "No selected Children to Delete" : "Error:" + ec.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (childRow != null) childRow.RejectChanges();
+                MessageBox.Show(childRow == null ? "No selected Children to Delete" : "Error:" + ec.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             PopulateChildrenToLvw(residentRow);
         }

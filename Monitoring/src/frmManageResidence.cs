@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
+using static Monitoring.Database.CydaRo;
 namespace Monitoring
 {
     public partial class frmManageResidence : frmManageRecord
@@ -46,8 +47,7 @@ namespace Monitoring
         {
             get
             {
-                string strOrderby = "";
-                return strOrderby;
+                return "";
             }
         }
         private void AddRecord()
@@ -55,7 +55,7 @@ namespace Monitoring
             // NewRow gives a detached row with the table's schema; it is not added to
             // Residents_tbl here. The string fields start empty, and a new resident starts as head
             // of house.
-            Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
+            Residents_tblRow resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.NewRow();
             resRow.Fname = "";
             resRow.Lname = "";
             resRow.Mname = "";
@@ -75,7 +75,7 @@ namespace Monitoring
                 // and FillLvw adds eight subitems after it, with Resident_ID last. If the subitem
                 // order in FillLvw changes, this index must change with it. Needs a selected item,
                 // otherwise SelectedItems[0] throws.
-                Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
+                Residents_tblRow resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
                 frmHouseHold newHouse = frmHouseHold.GetHouseHold();
                 newHouse.PopulateData(resRow);
                 newHouse.ShowDialog();
@@ -92,7 +92,7 @@ namespace Monitoring
             {
                 // Same Resident_ID lookup as ViewRecord: index 8 of the selected item, so a row
                 // must be selected.
-                Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
+                Residents_tblRow resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
                 frmHouseHold newHouse = frmHouseHold.GetHouseHold();
                 // Assigning IsOwner and then restoring it leaves the value unchanged, but it goes
                 // through the row's setter, so a row that was Unchanged is now flagged Modified.
@@ -115,11 +115,11 @@ namespace Monitoring
         {
             if (MessageBox.Show("Are You Sure you want to delete record?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Monitoring.Database.CydaRo.Residents_tblRow resRow = null;
+                Residents_tblRow resRow = null;
                 try
                 {
                     // Uses the same Resident_ID lookup as ViewRecord and needs a selected row.
-                    resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
+                    resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
                     // Delete only marks the row as Deleted. The adapter Update below sends it to the
                     // database, after which the row leaves Residents_tbl. RefreshData runs after that
                     // so the list never reads a Deleted row, which would throw on field access.
@@ -157,15 +157,15 @@ namespace Monitoring
                 clsado.vehicleAdapter.Fill(clsado.dtset.Vehicles_tbl);
                 clsado.dtset.Appliances_tbl.Clear();
                 clsado.appliancesadapter.Fill(clsado.dtset.Appliances_tbl);
-                Monitoring.Database.CydaRo.Residents_tblRow resRow = (Monitoring.Database.CydaRo.Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
-                CrystalDecisions.Shared.ParameterFields paramFields = new CrystalDecisions.Shared.ParameterFields();
-                CrystalDecisions.Shared.ParameterField newparam = new CrystalDecisions.Shared.ParameterField();
+                Residents_tblRow resRow = (Residents_tblRow)clsado.dtset.Residents_tbl.Select("Resident_ID=" + this.listView1.SelectedItems[0].SubItems[8].Text)[0];
+                ParameterFields paramFields = new ParameterFields();
+                ParameterField newparam = new ParameterField();
                 // This name must match the parameter defined in the HouseholdInfo report. The
                 // value is the selected resident's HH_ID.
                 newparam.Name = "HHID";
-                CrystalDecisions.Shared.ParameterDiscreteValue newAdd = new CrystalDecisions.Shared.ParameterDiscreteValue();
-                newAdd.Value = resRow.HH_ID;
-                newparam.CurrentValues.Add(newAdd);
+                ParameterDiscreteValue newValue = new ParameterDiscreteValue();
+                newValue.Value = resRow.HH_ID;
+                newparam.CurrentValues.Add(newValue);
                 paramFields.Add(newparam);
                 ReportWrapper rw = new ReportWrapper(householdinfo, clsado.dtset, paramFields);
                 rw.ShowDialog();
@@ -208,10 +208,10 @@ namespace Monitoring
             {
                 // The cast throws if dt is not a Residents_tbl table. The catch then shows the
                 // error, with the list already cleared.
-                Monitoring.Database.CydaRo.Residents_tblDataTable restbl = (Monitoring.Database.CydaRo.Residents_tblDataTable)dt;
+                Residents_tblDataTable restbl = (Residents_tblDataTable)dt;
                 listView1.Items.Clear();
                 ListViewItem dataLvw;
-                foreach (Monitoring.Database.CydaRo.Residents_tblRow resrow in restbl.Rows)
+                foreach (Residents_tblRow resrow in restbl.Rows)
                 {
                     // The column order must match listView1's headers: name, head of house, civil
                     // status, gender, birth date, religion, education, occupation, then
@@ -235,13 +235,13 @@ namespace Monitoring
 
             }
         }
-        public void FillLvw(ListView lvw, Monitoring.Database.CydaRo.ShowResidentByPurokDataTable dt)
+        public void FillLvw(ListView lvw, ShowResidentByPurokDataTable dt)
         {
             try
             {
                 listView1.Items.Clear();
                 ListViewItem dataLvw;
-                foreach (Monitoring.Database.CydaRo.ShowResidentByPurokRow resrow in dt.Rows)
+                foreach (ShowResidentByPurokRow resrow in dt.Rows)
                 {
                     dataLvw = new ListViewItem(resrow.Fname + " " + resrow.Lname,0);
                     dataLvw.SubItems.Add(resrow.IsHeadOfHouse.ToString());
@@ -260,13 +260,13 @@ namespace Monitoring
                 MessageBox.Show("Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
-        public void FillLvw(ListView lvw, Monitoring.Database.CydaRo.ShowResidentByHHDataTable dt)
+        public void FillLvw(ListView lvw, ShowResidentByHHDataTable dt)
         {
             try
             {
                 listView1.Items.Clear();
                 ListViewItem dataLvw;
-                foreach (Monitoring.Database.CydaRo.ShowResidentByHHRow resrow in dt.Rows)
+                foreach (ShowResidentByHHRow resrow in dt.Rows)
                 {
                     dataLvw = new ListViewItem(resrow.Fname + " " + resrow.Lname,0);
                     dataLvw.SubItems.Add(resrow.IsHeadOfHouse.ToString());
@@ -285,14 +285,13 @@ namespace Monitoring
                 MessageBox.Show("Error:" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
-        public void FillLvw(ListView lvw, Monitoring.Database.CydaRo.Residents_tblRow[] dr)
+        public void FillLvw(ListView lvw, Residents_tblRow[] dr)
         {
             try
             {
                 listView1.Items.Clear();
-                foreach(Monitoring.Database.CydaRo.Residents_tblRow resrow in dr){
-                ListViewItem dataLvw;
-                    dataLvw = new ListViewItem(resrow.Fname + " " + resrow.Lname, 0);
+                foreach(Residents_tblRow resrow in dr){
+                    ListViewItem dataLvw = new ListViewItem(resrow.Fname + " " + resrow.Lname, 0);
                     dataLvw.SubItems.Add(resrow.IsHeadOfHouse.ToString());
                     dataLvw.SubItems.Add(resrow.CivilStatus);
                     dataLvw.SubItems.Add(resrow.Gender);
@@ -310,19 +309,18 @@ namespace Monitoring
             }
         }
 
-        public void FillLvw2(ListView lvw, Monitoring.Database.CydaRo.Vehicles_tblRow[] dr)
+        public void FillLvw2(ListView lvw, Vehicles_tblRow[] dr)
         {
             try
             {
                 lvw_Vehicles.Items.Clear();
-                foreach (Monitoring.Database.CydaRo.Vehicles_tblRow vehiclerow in dr)
+                foreach (Vehicles_tblRow vehiclerow in dr)
                 {
                     // The owner is found by Resident_ID in the cached Residents_tbl. If the owner
                     // row is missing, [0] throws, the error box is shown, and rows added before
                     // that point stay in the list.
-                    Monitoring.Database.CydaRo.Residents_tblRow resrow =(Monitoring.Database.CydaRo.Residents_tblRow) clsado.dtset.Residents_tbl.Select("Resident_ID=" + vehiclerow.Resident_ID)[0];
-                    ListViewItem dataLvw;
-                    dataLvw = new ListViewItem(resrow.Lname+" "+resrow.Fname, 0);
+                    Residents_tblRow resrow =(Residents_tblRow) clsado.dtset.Residents_tbl.Select("Resident_ID=" + vehiclerow.Resident_ID)[0];
+                    ListViewItem dataLvw = new ListViewItem(resrow.Lname+" "+resrow.Fname, 0);
                     dataLvw.SubItems.Add(vehiclerow.Model);
                     dataLvw.SubItems.Add(vehiclerow.IsOwned=="Y"?"Yes":"No");
                     dataLvw.SubItems.Add(vehiclerow.IsOwned == "Y" ?"No" :"Yes" );
@@ -369,8 +367,8 @@ namespace Monitoring
             {
                 try
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HH_ID In(Select HH_ID From HouseHold_tbl Where Purok_ID=" + cmbSelection.Text + ")");
-                    FillLvw(this.listView1, (Monitoring.Database.CydaRo.Residents_tblRow[])dr);
+                    Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HH_ID In(Select HH_ID From HouseHold_tbl Where Purok_ID=" + cmbSelection.Text + ")");
+                    FillLvw(this.listView1, dr);
                 }
                 catch (Exception ex)
                 {
@@ -386,8 +384,8 @@ namespace Monitoring
                     string searchText = this.textBox1.Text.Replace("'", "''");
                     // Prefix match on either first or last name. Empty text becomes "%", which
                     // matches every row.
-                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Fname Like '" + searchText + "%' Or Lname Like '" + searchText+"%'");
-                    FillLvw(this.listView1, (Monitoring.Database.CydaRo.Residents_tblRow[])dr);
+                    Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Fname Like '" + searchText + "%' Or Lname Like '" + searchText+"%'");
+                    FillLvw(this.listView1, dr);
                 }
                 catch (Exception ex)
                 {
@@ -400,8 +398,8 @@ namespace Monitoring
             }else if (search_type=="By Age Bracket"){
                 try
                 {
-                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HH_ID In(Select HH_ID From HouseHold_tbl Where Purok_ID=" + cmbSelection.Text + ")");
-                    FillLvw(this.listView1, (Monitoring.Database.CydaRo.Residents_tblRow[])dr);
+                    Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("HH_ID In(Select HH_ID From HouseHold_tbl Where Purok_ID=" + cmbSelection.Text + ")");
+                    FillLvw(this.listView1, dr);
                 }
                 catch (Exception ex)
                 {
@@ -414,15 +412,15 @@ namespace Monitoring
                 {
                     // Prefix match on the model name, with quotes escaped the same way as in the
                     // name search.
-                    Monitoring.Database.CydaRo.Vehicles_tblRow[] dr = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Model Like '" + this.textBox1.Text.Replace("'", "''") + "%'");
-                    FillLvw2(this.lvw_Vehicles, (Monitoring.Database.CydaRo.Vehicles_tblRow[])dr);
+                    Vehicles_tblRow[] dr = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Model Like '" + this.textBox1.Text.Replace("'", "''") + "%'");
+                    FillLvw2(this.lvw_Vehicles, dr);
                     lvw_Vehicles.Visible = true;
                 }
                 catch (Exception ex)
                 {
                     // "true And True" is a filter every row passes, so all vehicles are listed.
-                    Monitoring.Database.CydaRo.Vehicles_tblRow[] dr = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
-                    FillLvw2(this.lvw_Vehicles, (Monitoring.Database.CydaRo.Vehicles_tblRow[])dr);
+                    Vehicles_tblRow[] dr = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
+                    FillLvw2(this.lvw_Vehicles, dr);
                 }
             }
         }
@@ -453,11 +451,11 @@ namespace Monitoring
 
         private void cmbSearchBy_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string temp = cmbSearchBy.Text;
+            string search_type = cmbSearchBy.Text;
             // The vehicle report button is hidden on every mode change and shown again only in the
             // vehicle branch.
             this.button1.Visible = false;
-            if (temp == "By Purok")
+            if (search_type == "By Purok")
             {
                     // DataSource is cleared before the member names change, so the new names are
                     // not resolved against the previous table. Binding selects the first row, and
@@ -469,7 +467,7 @@ namespace Monitoring
                     cmbSelection.SelectedIndex = -1;
                     this.lvw_Vehicles.Visible = false;
             }
-            else if (temp == "By Name")
+            else if (search_type == "By Name")
             {
                     this.cmbSelection.DataSource = null;
                     cmbSelection.DisplayMember = "Lname";
@@ -478,7 +476,7 @@ namespace Monitoring
                     cmbSelection.SelectedIndex = -1;
                     this.lvw_Vehicles.Visible = false;
             }
-            else if (temp == "By HouseHold")
+            else if (search_type == "By HouseHold")
             {
                 this.cmbSelection.DataSource = null;
                     cmbSelection.DisplayMember = "Lname";
@@ -487,7 +485,7 @@ namespace Monitoring
                     cmbSelection.SelectedIndex = -1;
                     this.lvw_Vehicles.Visible = false;
             }
-            else if (temp == "By Age Bracket")
+            else if (search_type == "By Age Bracket")
             {
                 this.cmbSelection.DataSource = null;
                     cmbSelection.DisplayMember = "Bracket";
@@ -495,7 +493,7 @@ namespace Monitoring
                     cmbSelection.DataSource = clsado.dtset.Age_tbl;
                 this.lvw_Vehicles.Visible = false;
             }
-            else if (temp == "By Vehicles")
+            else if (search_type == "By Vehicles")
             {
                 this.cmbSelection.DataSource = null;
                     cmbSelection.DisplayMember = "Model";
@@ -505,22 +503,22 @@ namespace Monitoring
                     this.lvw_Vehicles.Visible = true;
                     // Switching to vehicle mode lists all vehicles at once, before any text or
                     // selection is entered.
-                    Monitoring.Database.CydaRo.Vehicles_tblRow[] dr = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
-                    FillLvw2(this.lvw_Vehicles, (Monitoring.Database.CydaRo.Vehicles_tblRow[])dr);
+                    Vehicles_tblRow[] dr = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
+                    FillLvw2(this.lvw_Vehicles, dr);
                     this.button1.Visible = true;
             }
         }
 
         private void cmbSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string temp = cmbSearchBy.Text;
+            string search_type = cmbSearchBy.Text;
             button1.Visible = false;
-            if (temp == "By Purok")
+            if (search_type == "By Purok")
             {
                 try
                 {
                     // The residents of every household in the purok; a purok with no households lists none.
-                    Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Parent(FK_Residents_tbl_HouseHold_tbl).Purok_ID =" + cmbSelection.SelectedValue);
+                    Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Parent(FK_Residents_tbl_HouseHold_tbl).Purok_ID =" + cmbSelection.SelectedValue);
                     FillLvw(listView1,dr);
                 }
                 catch (Exception ex)
@@ -528,13 +526,13 @@ namespace Monitoring
                     listView1.Items.Clear();
                 }
             }
-            else if (temp == "By Name")
+            else if (search_type == "By Name")
             {
             }
-            else if (temp == "By HouseHold")
+            else if (search_type == "By HouseHold")
             {
             }
-            else if (temp == "By Age Bracket")
+            else if (search_type == "By Age Bracket")
             {
 
                 // SelectedValue is a boxed ID, and Equals(1000) is true only when the ID column
@@ -546,7 +544,7 @@ namespace Monitoring
                 if(cmbSelection.SelectedValue.Equals(1000)){
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 0 And Age <= 2" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 0 And Age <= 2" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
@@ -555,7 +553,7 @@ namespace Monitoring
                 {
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 3 And Age <= 5" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 3 And Age <= 5" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
@@ -564,7 +562,7 @@ namespace Monitoring
                 {
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 6 And Age <= 12" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 6 And Age <= 12" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
@@ -573,7 +571,7 @@ namespace Monitoring
                 {
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 13 And Age <= 17" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 13 And Age <= 17" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
@@ -582,7 +580,7 @@ namespace Monitoring
                 {
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 18 And Age <= 64" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >= 18 And Age <= 64" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
@@ -591,35 +589,35 @@ namespace Monitoring
                 {
                     try
                     {
-                        Monitoring.Database.CydaRo.Residents_tblRow[] dr = (Monitoring.Database.CydaRo.Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >=65" );
+                        Residents_tblRow[] dr = (Residents_tblRow[])clsado.dtset.Residents_tbl.Select("Age >=65" );
                         FillLvw(listView1, dr);
                     }
                     catch (Exception ex) { }
                 }
             }
-            else if (temp == "By Vehicles")
+            else if (search_type == "By Vehicles")
             {
                 try
                 {
                     // Filters on the combo's displayed text as a prefix, not on its SelectedValue.
-                    Monitoring.Database.CydaRo.Vehicles_tblRow[] dr = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Model LIKE '" + this.cmbSelection.Text.Replace("'", "''") + "%'");
-                    FillLvw2(this.lvw_Vehicles, (Monitoring.Database.CydaRo.Vehicles_tblRow[])dr);
+                    Vehicles_tblRow[] dr = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("Model LIKE '" + this.cmbSelection.Text.Replace("'", "''") + "%'");
+                    FillLvw2(this.lvw_Vehicles, dr);
                     lvw_Vehicles.Visible = true;
                 }
                 catch (Exception ex)
                 {
-                    Monitoring.Database.CydaRo.Vehicles_tblRow[] dr = (Monitoring.Database.CydaRo.Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
-                    FillLvw2(this.lvw_Vehicles, (Monitoring.Database.CydaRo.Vehicles_tblRow[])dr);
+                    Vehicles_tblRow[] dr = (Vehicles_tblRow[])clsado.dtset.Vehicles_tbl.Select("true And True");
+                    FillLvw2(this.lvw_Vehicles, dr);
                 }
             }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Monitoring.Reports.Vehicles_Report rw = new Monitoring.Reports.Vehicles_Report();
+            Reports.Vehicles_Report report = new Reports.Vehicles_Report();
 
             // The vehicle report gets the whole dataset and no parameters.
-            ReportWrapper reportWrapper = new ReportWrapper(rw, clsado.dtset);
+            ReportWrapper reportWrapper = new ReportWrapper(report, clsado.dtset);
             reportWrapper.ShowDialog();
         }
     }
